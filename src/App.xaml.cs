@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace valbeRo
+{
+    public partial class App : Application
+    {
+    }
+}

@@ -1,0 +1,209 @@
+using System;
+using System.Linq;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Input;
+using System.Windows.Navigation;
+
+using valbeRo.Pages.esSizer;
+using App = System.Windows.Application;
+using XL = Microsoft.Office.Interop.Excel;
+
+
+namespace valbeRo.Pages.esSizer
+{
+    /// <summary>
+    /// Interaction logic for customerPage.xaml
+    /// </summary>
+    public partial class customerPage : Page
+    {
+        //sono le variabili mie che vado a valorizzare poi
+        string[] motorValues = new string[8];
+        string[] pageDataMemory = new string[50];
+        string[] outParameters = new string[30];
+        string[] paramDetail = new string[30];
+        string[] paramUnit = new string[30];
+        string[] appInfo = new string[5];
+
+        string[] inpDetails = new string[30];
+        string[] inpValue = new string[30];
+        string[] inpUnit = new string[30];
+
+        int selectedIndex = 0;
+        string radioSelector = "";
+        bool excelCreated = false;
+        string rdDim = "";
+        string rdWeight = "";
+
+        string testStatus;
+
+
+
+        //Immagini da prendere nel percorso "System Pictures"
+        string rotary1 = AppDomain.CurrentDomain.BaseDirectory + "\\System Pictures\\rotaryS.JPG";
+        string rotary2 = AppDomain.CurrentDomain.BaseDirectory + "\\System Pictures\\rotaryG.JPG";
+        string rack1 = AppDomain.CurrentDomain.BaseDirectory + "\\System Pictures\\rackS.JPG";
+        string rack2 = AppDomain.CurrentDomain.BaseDirectory + "\\System Pictures\\rackG.JPG";
+        string belt1 = AppDomain.CurrentDomain.BaseDirectory + "\\System Pictures\\beltS.JPG";
+        string belt2 = AppDomain.CurrentDomain.BaseDirectory + "\\System Pictures\\beltG.JPG";
+        string lead1 = AppDomain.CurrentDomain.BaseDirectory + "\\System Pictures\\leadS.JPG";
+        string lead2 = AppDomain.CurrentDomain.BaseDirectory + "\\System Pictures\\leadG.JPG";
+
+        //Costructor
+
+        //Assegnazioni di variabili dalla page precedente
+        public customerPage(string[] op, string[] pd, string[] pu, string[] ai, string[] mv, string[] dm, int cbIdx, string rs, string dim, string weight, 
+            string[] inpD, string[] inpV, string[] inpU, string ts)
+        {
+            // This must run first so that the named text blocks and boxes exist before anything
+            // uses them.
+            InitializeComponent();//Obbligatorio
+
+            //get from previous page
+
+            rdDim = dim;
+            rdWeight = weight;
+            testStatus = ts;
+
+            motorValues = mv;
+            pageDataMemory = dm;
+            selectedIndex = cbIdx;
+            radioSelector = rs;
+            outParameters = op;
+            paramDetail = pd;
+            paramUnit = pu;
+            appInfo = ai;
+
+            inpDetails = inpD;
+            inpValue = inpV;
+            inpUnit = inpU;
+
+            // This runs after every field is set, because it reads appInfo and rdDim and writes
+            // into outParameters.
+            unitConverterFunc();
+
+        }
+
+
+
+
+        //converter (da modificare se nuova applicazione): converte in mm i valori in pollici
+        private void unitConverterFunc()
+        {
+            // Conversion only happens when the user picked "mm"; otherwise the inch value is left
+            // as is. The appInfo[0] text must match exactly or nothing is converted.
+            if (appInfo[0] == "Application joint type is Rack&Pinion")
+            {
+                if (rdDim == "mm")
+                {
+                    // The value is stored in inches; 25.4 converts it to millimetres and the
+                    // result keeps 3 decimals, so 2 becomes 50.8. The array is the caller's own
+                    // object, so the converted value is also visible to the caller.
+                    try { outParameters[8] = Math.Round(Convert.ToDouble(outParameters[8]) * 25.4, 3).ToString(); }
+                    catch (FormatException fe) { }
+                    catch (OverflowException oe) { }
+                    catch (NullReferenceException fe) { }
+                }
+            }
+
+            if (appInfo[0] == "Application joint type is LeadScrew")
+            {
+                if (rdDim == "mm")
+                {
+                    try { outParameters[8] = Math.Round(Convert.ToDouble(outParameters[8]) * 25.4, 3).ToString(); }
+                    catch (FormatException fe) { }
+                    catch (OverflowException oe) { }
+                    catch (NullReferenceException fe) { }
+                }
+            }
+
+            if (appInfo[0] == "Application joint type is BeltDrive")
+            {
+
+                if (rdDim == "mm")
+                {
+                    // For a belt drive the length to convert sits at index 9, not 8.
+                    try { outParameters[9] = Math.Round(Convert.ToDouble(outParameters[9]) * 25.4, 3).ToString(); }
+                    catch (FormatException fe) { }
+                    catch (OverflowException oe) { }
+                    catch (NullReferenceException fe) { }
+
+
+                }
+            }
+        }
+
+        //funz Crea Excel
+        //eventMaker
+        private void Image_PreviewMouseDown_1(object sender, MouseButtonEventArgs e)
+        {
+            // The report is built on mouse down on the image, so there is no click confirmation
+            // first.
+            excelMaker();
+        }
+
+
+
+        //Passaggio da page5 a modify inputPage
+        private void Button_Click(object sender, RoutedEventArgs e)
+        {
+            // A fresh infoPage is created and none of this page's data is passed to it, so input
+            // starts over.
+            infoPage ac = new infoPage();
+            this.NavigationService.Navigate(ac);
+        }
+
+        // crea un pagina nuova (Passaggio da page5 a page4
+        private void Button_Click_1(object sender, RoutedEventArgs e)
+        {
+            //Adesso open page 4  (PAGES) pagina di scelta del modello del motore in base a tutti i dati da stampare
+            rotaryPage2 rt2;
+
+            // The model page is only rebuilt for a rotary application. It gets back the same
+            // arrays, index and unit choices so it can show them again.
+            if (appInfo[0] == "Application joint type is Rotary")
+            {
+                rt2 = new rotaryPage2(motorValues, pageDataMemory, outParameters, appInfo, selectedIndex, radioSelector, rdDim, rdWeight, inpDetails, inpValue, inpUnit,
+                      testStatus );
+                this.NavigationService.Navigate(rt2);
+            }
+        }
+
+        private void Button_Click_2(object sender, RoutedEventArgs e)
+        {
+            string messageBoxText = "Save the report details and Exit";
+            MessageBoxResult result = MessageBox.Show(messageBoxText, "Information", MessageBoxButton.YesNoCancel, MessageBoxImage.Asterisk);
+
+            switch (result)
+            {
+                // If no report has been made yet, Yes builds it and the application stays open;
+                // Yes only shuts down when excelCreated is already true.
+                case MessageBoxResult.Yes:
+
+                    //macro excel Save and Exit
+                    if (!excelCreated)
+                    {
+                        excelMaker();
+
+                    }
+
+                    else
+                        App.Current.Shutdown();
+                    break;
+
+
+                case MessageBoxResult.No:
+
+                    // No closes the application without making a report.
+                    App.Current.Shutdown();
+
+                    break;
+
+                // Cancel keeps the user on this page.
+                case MessageBoxResult.Cancel:
+
+                    break;
+            }
+        }
+    }
+}
