@@ -5,8 +5,6 @@ using System.Windows.Controls;
 using System.Windows.Media;
 using System.Windows.Navigation;
 using System.Windows.Threading;
-using valbeRo.Pages.essizer;
-using valbeRo.Pages.generalSearch;
 using System.Globalization;
 
 namespace valbeRo.Pages.esSizer

@@ -134,6 +134,68 @@ namespace valbeRo.Pages.esSizer
         }
 
         //funz Crea Excel
+        private void excelMaker()
+        {
+            XL.Application xlApp = new XL.Application();
+            XL.Workbook xlBook = xlApp.Workbooks.Add();
+            XL.Worksheet xlSheet = (XL.Worksheet)xlBook.ActiveSheet;
+
+            // Customer details, one caption and value per row
+            TextBlock[] details = { tbDetail0, tbDetail1, tbDetail2, tbDetail3, tbDetail4, tbDetail5, tbDetail6 };
+            TextBox[] customer = { tbCustomer0, tbCustomer1, tbCustomer2, tbCustomer3, tbCustomer4, tbCustomer5, tbCustomer6 };
+            int row = 1;
+            for (int i = 0; i < details.Length; i++, row++)
+            {
+                xlSheet.Cells[row, 1] = details[i].Text;
+                xlSheet.Cells[row, 2] = customer[i].Text;
+            }
+
+            // Application: joint type, drive model, motor model and test status
+            row++;
+            xlSheet.Cells[row++, 1] = appInfo[0];
+            xlSheet.Cells[row, 1] = "Drive model";
+            xlSheet.Cells[row++, 2] = appInfo[1];
+            xlSheet.Cells[row, 1] = "Motor model";
+            xlSheet.Cells[row++, 2] = appInfo[2];
+            xlSheet.Cells[row, 1] = "Test status";
+            xlSheet.Cells[row++, 2] = testStatus;
+
+            // Input data
+            row++;
+            xlSheet.Cells[row++, 1] = "Input data";
+            for (int i = 0; i < inpDetails.Length && inpDetails[i] != null; i++, row++)
+            {
+                xlSheet.Cells[row, 1] = inpDetails[i];
+                xlSheet.Cells[row, 2] = inpValue[i];
+                xlSheet.Cells[row, 3] = inpUnit[i];
+            }
+
+            // Results
+            row++;
+            xlSheet.Cells[row++, 1] = "Results";
+            for (int i = 0; i < paramDetail.Length && paramDetail[i] != null; i++, row++)
+            {
+                xlSheet.Cells[row, 1] = paramDetail[i];
+                xlSheet.Cells[row, 2] = outParameters[i];
+                xlSheet.Cells[row, 3] = paramUnit[i];
+            }
+
+            // System Pictures of the joint, beside the table
+            string pic1 = null, pic2 = null;
+            if (appInfo[0] == "Application joint type is Rotary") { pic1 = rotary1; pic2 = rotary2; }
+            if (appInfo[0] == "Application joint type is Rack&Pinion") { pic1 = rack1; pic2 = rack2; }
+            if (appInfo[0] == "Application joint type is BeltDrive") { pic1 = belt1; pic2 = belt2; }
+            if (appInfo[0] == "Application joint type is LeadScrew") { pic1 = lead1; pic2 = lead2; }
+            XL.Pictures pictures = (XL.Pictures)xlSheet.Pictures();
+            XL.Picture picture = pictures.Insert(pic1);
+            picture.Left = 400; picture.Top = 10;
+            picture = pictures.Insert(pic2);
+            picture.Left = 400; picture.Top = 250;
+
+            xlApp.Visible = true;
+            excelCreated = true;
+        }
+
         //eventMaker
         private void Image_PreviewMouseDown_1(object sender, MouseButtonEventArgs e)
         {
