@@ -176,14 +176,15 @@ namespace valbeRo.Pages.esSizer
                 var sValBelt5 = string.IsNullOrEmpty(tbBelt5.Text);
                 var sValBelt6 = string.IsNullOrEmpty(tbBelt6.Text);
                 var sValBelt7 = string.IsNullOrEmpty(tbBelt7.Text);
+                var sValBelt8 = string.IsNullOrEmpty(tbBelt8.Text);
 
                 var sValBelt0 = string.IsNullOrEmpty(tbBelt0.Text);
                 var sValBelt9 = string.IsNullOrEmpty(tbBelt9.Text);
                 var sValBelt11 = string.IsNullOrEmpty(tbBelt11.Text);
                 var sValBelt13 = string.IsNullOrEmpty(tbBelt13.Text);
                 var sValBelt16 = string.IsNullOrEmpty(tbBelt16.Text);
-                var sValBelt17 = string.IsNullOrEmpty(tbBelt17.Text);
-                var sValBelt18 = string.IsNullOrEmpty(tbBelt18.Text);
+                var sValBelt14 = string.IsNullOrEmpty(tbBelt14.Text);
+                var sValBelt15 = string.IsNullOrEmpty(tbBelt15.Text);
                 var sValBelt19 = string.IsNullOrEmpty(tbBelt19.Text);
                 var sValBelt20 = string.IsNullOrEmpty(tbBelt20.Text);
                 
@@ -217,6 +218,11 @@ namespace valbeRo.Pages.esSizer
                     tbBelt7.Text = "0";
                 }
 
+                if (sValBelt8 == true)
+                {
+                    tbBelt8.Text = "0";
+                }
+
                 if (sValBelt0 == true)
                 {
                     tbBelt0.Text = "0";
@@ -242,14 +248,14 @@ namespace valbeRo.Pages.esSizer
                     tbBelt16.Text = "0";
                 }
 
-                if (sValBelt17 == true)
+                if (sValBelt14 == true)
                 {
-                    tbBelt17.Text = "0";
+                    tbBelt14.Text = "0";
                 }
 
-                if (sValBelt18 == true)
+                if (sValBelt15 == true)
                 {
-                    tbBelt18.Text = "0";
+                    tbBelt15.Text = "0";
                 }
 
                 if (sValBelt19 == true)
@@ -411,8 +417,8 @@ namespace valbeRo.Pages.esSizer
         {
             try
             {
-                // The belt term multiplies the belt weight by the circumference once, not squared.
-                beltInertia = belt2 * ((3.1416 * belt3)) / 15000 * 16 / 141.6;
+                // The belt moves with the load, so it takes the pulley circumference squared too.
+                beltInertia = belt2 * Math.Pow(3.1416 * belt3, 2) / 15000 * 16 / 141.6;
                 outParameters[2] = beltInertia.ToString("0.00000");
             }
             catch (System.NullReferenceException) { }
@@ -428,7 +434,7 @@ namespace valbeRo.Pages.esSizer
                 // label says "(if not steel)".
                 if (cbBelt1.Text == "Steel")
                 {
-                    pulleyInertia = Math.Pow(belt3, 4) * belt4 / 14000 * double.Parse(tbBelt6.Text, CultureInfo.InvariantCulture) * 16;
+                    pulleyInertia = Math.Pow(belt3, 4) * belt4 / 14000 * double.Parse(tbBelt6.Text, CultureInfo.InvariantCulture) * 16 / 141.6;
                     outParameters[3] = pulleyInertia.ToString("0.00000");
                 }
 
@@ -436,7 +442,7 @@ namespace valbeRo.Pages.esSizer
                 // previous calculation.
                 if (cbBelt1.Text == "Other")
                 {
-                    pulleyInertia = belt5 * (Math.Pow(belt3, 2)) / 3090 * double.Parse(tbBelt6.Text, CultureInfo.InvariantCulture) * 16;
+                    pulleyInertia = belt5 * (Math.Pow(belt3, 2)) / 3090 * double.Parse(tbBelt6.Text, CultureInfo.InvariantCulture) * 16 / 141.6;
                     outParameters[3] = pulleyInertia.ToString("0.00000");
                 }
             }
@@ -448,7 +454,7 @@ namespace valbeRo.Pages.esSizer
         {
             try
             {
-                // Additional inertia is added unconverted, in the lb-in-s² unit shown next to its
+                // Additional inertia is added unconverted, in the kg.m² unit shown next to its
                 // box.
                 totalInertia = loadInertia + beltInertia + pulleyInertia + 
                                double.Parse(tbBelt11.Text, CultureInfo.InvariantCulture);
@@ -727,14 +733,14 @@ namespace valbeRo.Pages.esSizer
         {
             try
             {
-                // Dimension and weight entries are stored as their converted inch and pound
-                // values, not as typed. Index 10 is never written here.
-                pageDataMemory[0] = belt0.ToString();
+                // Entries are stored as typed, in the units chosen on secondPage. Index 10 is
+                // never written here.
+                pageDataMemory[0] = tbBelt0.Text;
                 pageDataMemory[1] = cbBelt1.SelectedIndex.ToString();
-                pageDataMemory[2] = belt2.ToString();
-                pageDataMemory[3] = belt3.ToString();
-                pageDataMemory[4] = belt4.ToString();
-                pageDataMemory[5] = belt5.ToString();
+                pageDataMemory[2] = tbBelt2.Text;
+                pageDataMemory[3] = tbBelt3.Text;
+                pageDataMemory[4] = tbBelt4.Text;
+                pageDataMemory[5] = tbBelt5.Text;
                 pageDataMemory[6] = tbBelt6.Text;
                 pageDataMemory[7] = tbBelt7.Text;
                 pageDataMemory[8] = tbBelt8.Text;
@@ -747,8 +753,8 @@ namespace valbeRo.Pages.esSizer
                 pageDataMemory[16] = tbBelt16.Text;
                 pageDataMemory[17] = tbBelt17.Text;
                 pageDataMemory[18] = tbBelt18.Text;
-                pageDataMemory[19] = belt19.ToString();
-                pageDataMemory[20] = belt20.ToString();
+                pageDataMemory[19] = tbBelt19.Text;
+                pageDataMemory[20] = tbBelt20.Text;
 
                 // The status is captured here so the next page receives the outcome of the latest
                 // calculation.
@@ -849,11 +855,11 @@ namespace valbeRo.Pages.esSizer
                     tbW1.Foreground = Brushes.Green;
                 }
 
-                // Peak torque fails if it exceeds motorValues[2], or (motorValues[2] -
-                // motorValues[6]) times peak speed.
+                // Peak torque fails if it exceeds motorValues[2], or that value reduced by
+                // motorValues[6] times peak speed.
                 if (accelerationTorque > double.Parse(motorValues[2], CultureInfo.InvariantCulture)
-                    || accelerationTorque > (double.Parse(motorValues[2], CultureInfo.InvariantCulture) -
-                                             double.Parse(motorValues[6], CultureInfo.InvariantCulture)) * peakMoveSpeed)
+                    || accelerationTorque > double.Parse(motorValues[2], CultureInfo.InvariantCulture) -
+                                             double.Parse(motorValues[6], CultureInfo.InvariantCulture) * peakMoveSpeed)
                 {
                     tbW2.Text = "FAILED";
                     tbW2.Foreground = Brushes.Red;

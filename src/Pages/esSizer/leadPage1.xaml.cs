@@ -449,8 +449,8 @@ namespace valbeRo.Pages.esSizer
                 // deceleration segments, with the dwell counted only through the totalCycleTime
                 // divisor. Note that accelerationTorque already contains reflectedTorque.
                 rmsTorque = Math.Sqrt((Math.Pow(accelerationTorque + reflectedTorque, 2) * double.Parse(tbLead9.Text, System.Globalization.CultureInfo.InvariantCulture) +
-                        (Math.Pow(reflectedTorque, 2) * double.Parse(tbLead11.Text, System.Globalization.CultureInfo.InvariantCulture) +
-                        (Math.Pow(accelerationTorque - reflectedTorque, 2) * double.Parse(tbLead12.Text, System.Globalization.CultureInfo.InvariantCulture))) / totalCycleTime));
+                        Math.Pow(reflectedTorque, 2) * double.Parse(tbLead11.Text, System.Globalization.CultureInfo.InvariantCulture) +
+                        Math.Pow(accelerationTorque - reflectedTorque, 2) * double.Parse(tbLead12.Text, System.Globalization.CultureInfo.InvariantCulture)) / totalCycleTime);
                 outParameters[14] = rmsTorque.ToString("0.00");
                 outParameters[15] = (rmsTorque * 100).ToString("000.0");
             }
@@ -560,7 +560,7 @@ namespace valbeRo.Pages.esSizer
         {
             try
             {
-                accelerationRates = peakOutputLinearSpeed / double.Parse(tbLead12.Text, System.Globalization.CultureInfo.InvariantCulture);
+                accelerationRates = peakOutputLinearSpeed / double.Parse(tbLead9.Text, System.Globalization.CultureInfo.InvariantCulture);
                 outParameters[23] = accelerationRates.ToString("000.0");
                 // The rate is divided by 384 and shown with 3 decimals.
                 outParameters[24] = (accelerationRates / 384).ToString("0.000");
@@ -572,15 +572,14 @@ namespace valbeRo.Pages.esSizer
         {
             try
             {
-                // Converted fields are stored from lead0, lead3, etc., so after a metric run the
-                // stored numbers are in inches or pounds, not what the user typed; loadUserValues
+                // The boxes are stored as typed, in the units chosen on secondPage; loadUserValues
                 // writes them back into the text boxes unchanged.
-                pageDataMemory[0] = lead0.ToString();
+                pageDataMemory[0] = tbLead0.Text;
                 pageDataMemory[1] = tbLead1.Text;
                 pageDataMemory[2] = tbLead2.Text;
-                pageDataMemory[3] = lead3.ToString();
-                pageDataMemory[4] = lead4.ToString();
-                pageDataMemory[5] = lead5.ToString();
+                pageDataMemory[3] = tbLead3.Text;
+                pageDataMemory[4] = tbLead4.Text;
+                pageDataMemory[5] = tbLead5.Text;
                 pageDataMemory[6] = tbLead6.Text;
                 pageDataMemory[7] = tbLead7.Text;
                 pageDataMemory[8] = cbLead8.SelectedIndex.ToString();
@@ -592,8 +591,8 @@ namespace valbeRo.Pages.esSizer
                 pageDataMemory[13] = tbLead13.Text;
                 pageDataMemory[14] = tbLead14.Text;
                 pageDataMemory[15] = tbLead15.Text;
-                pageDataMemory[16] = lead16.ToString();
-                pageDataMemory[17] = lead17.ToString();
+                pageDataMemory[16] = tbLead16.Text;
+                pageDataMemory[17] = tbLead17.Text;
                 pageDataMemory[18] = tbLead18.Text;
                 pageDataMemory[19] = tbLead19.Text;
                 testStatus = tbStatus.Text;

@@ -723,20 +723,19 @@ namespace valbeRo.Pages.esSizer
         }
 
         /// <summary>
-        /// Stores values that are already converted to lb and in for the mass and length fields,
-        /// but raw text for the others. When they are restored, those fields show imperial numbers
-        /// under the original unit labels.
+        /// Stores the boxes as typed, so when they are restored they show the same numbers under
+        /// the same unit labels.
         /// </summary>
         private void pageDataLogger()
         {
             try
             {
-                pageDataMemory[0] = rack0.ToString();
-                pageDataMemory[1] = rack1.ToString();
-                pageDataMemory[2] = rack2.ToString();
-                pageDataMemory[3] = rack3.ToString();
-                pageDataMemory[4] = rack4.ToString();
-                pageDataMemory[5] = rack5.ToString();
+                pageDataMemory[0] = tbRack0.Text;
+                pageDataMemory[1] = tbRack1.Text;
+                pageDataMemory[2] = tbRack2.Text;
+                pageDataMemory[3] = tbRack3.Text;
+                pageDataMemory[4] = tbRack4.Text;
+                pageDataMemory[5] = tbRack5.Text;
                 pageDataMemory[6] = tbRack6.Text;
                 pageDataMemory[7] = tbRack7.Text;
                 pageDataMemory[8] = tbRack8.Text;
@@ -749,8 +748,8 @@ namespace valbeRo.Pages.esSizer
                 pageDataMemory[16] = tbRack16.Text;
                 pageDataMemory[17] = tbRack17.Text;
                 pageDataMemory[18] = tbRack18.Text;
-                pageDataMemory[19] = rack19.ToString();
-                pageDataMemory[20] = rack20.ToString();
+                pageDataMemory[19] = tbRack19.Text;
+                pageDataMemory[20] = tbRack20.Text;
                 testStatus = tbStatus.Text;
 
             }

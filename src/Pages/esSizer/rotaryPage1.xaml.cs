@@ -406,14 +406,13 @@ namespace valbeRo.Pages.esSizer
         {
             try
             {
-                // Roll weight, diameter, thickness, tension and tension radius are stored after
-                // unit conversion, as rounded imperial values. The other boxes are stored as
-                // typed. The combo boxes are stored by index.
+                // The boxes are stored as typed, so a restore shows them in the units chosen on
+                // secondPage. The combo boxes are stored by index.
                 pageDataMemory[0] = cbRotary0.SelectedIndex.ToString();
                 pageDataMemory[8] = cbRotary8.SelectedIndex.ToString();
-                pageDataMemory[1] = rotary1.ToString(CultureInfo.InvariantCulture);
-                pageDataMemory[2] = rotary2.ToString(CultureInfo.InvariantCulture);
-                pageDataMemory[3] = rotary3.ToString(CultureInfo.InvariantCulture);
+                pageDataMemory[1] = tbRotary1.Text;
+                pageDataMemory[2] = tbRotary2.Text;
+                pageDataMemory[3] = tbRotary3.Text;
                 pageDataMemory[4] = tbRotary4.Text;
                 pageDataMemory[5] = tbRotary5.Text;
                 pageDataMemory[6] = tbRotary6.Text;
@@ -425,8 +424,8 @@ namespace valbeRo.Pages.esSizer
                 pageDataMemory[14] = tbRotary14.Text;
                 pageDataMemory[15] = tbRotary15.Text;
                 pageDataMemory[16] = tbRotary16.Text;
-                pageDataMemory[17] = rotary17.ToString(CultureInfo.InvariantCulture);
-                pageDataMemory[18] = rotary18.ToString(CultureInfo.InvariantCulture);
+                pageDataMemory[17] = tbRotary17.Text;
+                pageDataMemory[18] = tbRotary18.Text;
                 testStatus = tbStatus.Text;
             }
             catch (System.NullReferenceException) { }
@@ -485,15 +484,15 @@ namespace valbeRo.Pages.esSizer
                 if (motorValues[6] == null) { motorValues[6] = "0"; }
                 // The single | evaluates both comparisons, and either one fails the check.
                 // Continuous torque is compared with motorValues[1] alone, and with
-                // (motorValues[1] − motorValues[5]) scaled by peak speed.
-                if ((rmsTorque) > (double.Parse(motorValues[1], CultureInfo.InvariantCulture) - double.Parse(motorValues[5], CultureInfo.InvariantCulture)) * peakMoveSpeed | rmsTorque > double.Parse(motorValues[1], CultureInfo.InvariantCulture))
+                // motorValues[1] reduced by motorValues[5] times peak speed.
+                if ((rmsTorque) > double.Parse(motorValues[1], CultureInfo.InvariantCulture) - double.Parse(motorValues[5], CultureInfo.InvariantCulture) * peakMoveSpeed | rmsTorque > double.Parse(motorValues[1], CultureInfo.InvariantCulture))
                 {
                     tbW1.Text = "FAILED"; tbW1.Foreground = System.Windows.Media.Brushes.Red;
                 }
                 else { tbW1.Text = "PASSED"; tbW1.Foreground = System.Windows.Media.Brushes.Green; }
                 // Peak torque is compared in the same way, against motorValues[2] and against
-                // (motorValues[2] − motorValues[6]) scaled by peak speed.
-                if ((accelerationTorque > double.Parse(motorValues[2], CultureInfo.InvariantCulture)) | accelerationTorque > (double.Parse(motorValues[2], CultureInfo.InvariantCulture) - double.Parse(motorValues[6], CultureInfo.InvariantCulture)) * (peakMoveSpeed))
+                // motorValues[2] reduced by motorValues[6] times peak speed.
+                if ((accelerationTorque > double.Parse(motorValues[2], CultureInfo.InvariantCulture)) | accelerationTorque > double.Parse(motorValues[2], CultureInfo.InvariantCulture) - double.Parse(motorValues[6], CultureInfo.InvariantCulture) * (peakMoveSpeed))
                 {
                     tbW2.Text = "FAILED"; tbW2.Foreground = System.Windows.Media.Brushes.Red;
                 }
