@@ -353,19 +353,19 @@ namespace valbeRo.Pages
                     }
                 // These motorSpcPrint calls run in sequence, and each later match overwrites the
                 // rating text. For model 3, the first call sets the EMj rating for every motor,
-                // and the next two replace it for motor indexes 2 and 3, and 4 and 5. Keep the
-                // general call first and the narrower ones after it.
+                // and the next two replace it for the EMG motors (indexes 4 and 5) and the EML
+                // motors (6 and 7). Keep the general call first and the narrower ones after it.
                 if (cbSubDriveMapping.SelectedIndex == 3)
                 { motorSpcPrint("1000", "EMj 3000", "200", "6.9", "3.18"); }
-                // The | binds tighter than &&, so this reads as model == 3 && (motor == 2 | motor
-                // == 3). Removing the | in favour of || would change the grouping.
-                if (cbSubDriveMapping.SelectedIndex == 3 &&
-                    cbMotorMapping.SelectedIndex == 2 |
-                    cbMotorMapping.SelectedIndex == 3)
-                { motorSpcPrint("1000", "EMG 2000", "200", "5.8", "4.78"); }
+                // The | binds tighter than &&, so this reads as model == 3 && (motor == 4 | motor
+                // == 5). Removing the | in favour of || would change the grouping.
                 if (cbSubDriveMapping.SelectedIndex == 3 &&
                     cbMotorMapping.SelectedIndex == 4 |
                     cbMotorMapping.SelectedIndex == 5)
+                { motorSpcPrint("1000", "EMG 2000", "200", "5.8", "4.78"); }
+                if (cbSubDriveMapping.SelectedIndex == 3 &&
+                    cbMotorMapping.SelectedIndex == 6 |
+                    cbMotorMapping.SelectedIndex == 7)
                 { motorSpcPrint("1000", "EML 1000", "200", "5.5", "9.55"); }
                 // Model 5 defaults to the EMG rating. The next statement replaces it with the EML
                 // rating for motor indexes 2 and 3, matching the EML entries added third and
@@ -667,18 +667,14 @@ namespace valbeRo.Pages
                             tbPowerOrderCode.Text = "GD12-F4\n BRC-F3";
                             break;
                     }
-                // The rating for model 0 is written first, and the next two calls overwrite it for
-                // motor indexes 2 and 3, and 4 and 5. Model 0 has only four motors, so the last of
-                // these conditions cannot match with the current list.
-                if (cbSubDriveMapping.SelectedIndex == 0)
-                { motorSpcPrint("1000", "EMj 3000", "400", "2.8", "3.18"); }
+                // Model 0 lists the EMG motors at indexes 0 and 1 and the EML motors at 2 and 3.
+                if (cbSubDriveMapping.SelectedIndex == 0 &&
+                    cbMotorMapping.SelectedIndex == 0 |
+                    cbMotorMapping.SelectedIndex == 1)
+                { motorSpcPrint("1000", "EMG 2000", "400", "3.0", "4.78"); }
                 if (cbSubDriveMapping.SelectedIndex == 0 &&
                     cbMotorMapping.SelectedIndex == 2 |
                     cbMotorMapping.SelectedIndex == 3)
-                { motorSpcPrint("1000", "EMG 2000", "400", "3.0", "4.78"); }
-                if (cbSubDriveMapping.SelectedIndex == 0 &&
-                    cbMotorMapping.SelectedIndex == 4 |
-                    cbMotorMapping.SelectedIndex == 5)
                 { motorSpcPrint("1000", "EML 1000", "400", "2.8", "9.55"); }
 
 
@@ -1019,7 +1015,7 @@ namespace valbeRo.Pages
                         cbMotorMapping.Items.Add("EM3A-08AFA242");
 
 
-                        tbBrakeEncoderSpec.Text = "Watt = 7500W | Rated speed = EMJ 3000 up to 6000 RPM | VOLTAGE = 200V 3~ | RATED CUrrent = 5.1 A  \n" +
+                        tbBrakeEncoderSpec.Text = "Watt = 750W | Rated speed = EMJ 3000 up to 6000 RPM | VOLTAGE = 200V 3~ | RATED CUrrent = 5.1 A  \n" +
                         "Cont. Torque = 2.39 N.m | Insulation = F | Protection = IP65 | water proof conectors = YES IP68";
 
 
@@ -1086,7 +1082,7 @@ namespace valbeRo.Pages
                         cbMotorMapping.Items.Add("EM3A-08AFA242");
 
 
-                        tbBrakeEncoderSpec.Text = "Watt = 7500W | Rated speed = EMJ 3000 RPM | VOLTAGE = 200V 3~ | RATED CUrrent = 5.1 A  \n" +
+                        tbBrakeEncoderSpec.Text = "Watt = 750W | Rated speed = EMJ 3000 RPM | VOLTAGE = 200V 3~ | RATED CUrrent = 5.1 A  \n" +
                         "Cont. Torque = 2.39 N.m | Insulation = F | Protection = IP65 | water proof conectors = YES IP68";
 
 
@@ -1270,7 +1266,7 @@ namespace valbeRo.Pages
 
 
 
-                        tbBrakeEncoderSpec.Text = "Watt = 7500W | Rated speed = EMJ 3000 RPM | VOLTAGE = 200V 3~ | RATED CUrrent = 5.1 A  \n" +
+                        tbBrakeEncoderSpec.Text = "Watt = 750W | Rated speed = EMJ 3000 RPM | VOLTAGE = 200V 3~ | RATED CUrrent = 5.1 A  \n" +
                         "Cont. Torque = 2.39 N.m | Insulation = F | Protection = IP65 | water proof conectors = YES IP68";
 
 
