@@ -64,7 +64,7 @@ namespace valbeRo.Pages.esSizer
             // The order of these items is the contract with the switch in
             // cbMotorModel_SelectionChanged, which looks up data by SelectedIndex. Inserting,
             // removing or reordering an item shifts every later model onto another model's data.
-            // The 26 items give indices 0 to 25.
+            // The 27 items give indices 0 to 26; the last, "Custom", is for a motor typed in by hand.
             cbMotorModel.Items.Add("EM3A-01A");
             cbMotorModel.Items.Add("EM3A-04A");
             cbMotorModel.Items.Add("EM3A-08A");
@@ -94,6 +94,8 @@ namespace valbeRo.Pages.esSizer
             cbMotorModel.Items.Add("EML-30D");
             cbMotorModel.Items.Add("EML-40A");
             cbMotorModel.Items.Add("EML-40D");
+
+            cbMotorModel.Items.Add("Custom");
 
             // Placed after the items are added so the index is in range. The change raises
             // SelectionChanged, which fills the rating boxes before the page shows. An index of -1
