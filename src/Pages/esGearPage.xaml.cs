@@ -45,12 +45,11 @@ namespace valbeRo.Pages
 
         private void TbNum_TextChanged(object sender, System.Windows.Controls.TextChangedEventArgs e)
         {
-            // Only the last character is removed, on the assumption that the newest keystroke is
-            // the bad one; each removal raises TextChanged again until no non-digit is left.
+            // Every non-digit is removed wherever it stands, so the digits around it are kept.
             if (Regex.IsMatch(tbNum.Text, "[^0-9]"))
             {
                 tbHelp.Text = "Please enter just a number between 0 to 9!";
-                tbNum.Text = tbNum.Text.Remove(tbNum.Text.Length - 1);
+                tbNum.Text = Regex.Replace(tbNum.Text, "[^0-9]", "");
                 // Moves the caret back to the end, because setting Text resets it.
                 tbNum.SelectionStart = tbNum.Text.Length;
             }
@@ -60,7 +59,7 @@ namespace valbeRo.Pages
             if (Regex.IsMatch(tbDNum.Text, "[^0-9]"))
             {
                 tbHelp.Text = "Please enter just a number between 0 to 9!";
-                tbDNum.Text = tbDNum.Text.Remove(tbDNum.Text.Length - 1);
+                tbDNum.Text = Regex.Replace(tbDNum.Text, "[^0-9]", "");
                 tbDNum.SelectionStart = tbDNum.Text.Length;
             }
         }
@@ -120,6 +119,7 @@ namespace valbeRo.Pages
             {
                 minimum = _dnum;
             }
+            _bmm = 1;
             // Trial division from 1 up to the smaller value; the last i that divides both is the
             // greatest common divisor. At i = 0 the remainders are NaN, so that pass never
             // matches. Example: 10000 and 3600 give 400, reduced to 25 / 9.
@@ -133,8 +133,8 @@ namespace valbeRo.Pages
                     _bmm = i;
                 }
             }
-            // If either value is zero, no i from 1 upward runs, so _bmm keeps its value from the
-            // last calculation (0 on the first run) and the reduced pair comes from that value.
+            // If either value is zero, no i from 1 upward runs, so _bmm stays 1 and the pair is
+            // shown as entered.
             new_num = (_num / _bmm);
             new_dnum = (_dnum / _bmm);
 
