@@ -233,7 +233,7 @@ namespace valbeRo.Pages
                     case 7:
 
                         tbEncoderOrderCode.Text = "ES3S-I1724-05";
-                        tbPowerOrderCode.Text = "EC3P-B9718";
+                        tbPowerOrderCode.Text = "EC3P-B0718";
                         break;
 
 
