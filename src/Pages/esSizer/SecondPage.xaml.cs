@@ -53,9 +53,9 @@ namespace valbeRo.Pages.esSizer
 
             rdDim = dim;
             rdWeight = weight;
-            // Checks the unit radio buttons to match the incoming strings. Setting IsChecked from
-            // code does not raise PreviewMouseDown, so rdDim and rdWeight keep the values just
-            // assigned.
+            // Checks the unit radio buttons to match the incoming strings. Setting IsChecked raises
+            // Checked, whose handler stores the same string again, so rdDim and rdWeight keep the
+            // values just assigned.
             converterFunction();
 
             sidx = si;
@@ -611,6 +611,11 @@ namespace valbeRo.Pages.esSizer
         /// </summary>
         private void Button_Click(object sender, RoutedEventArgs e)
         {
+            if (cbMotorModel.SelectedIndex == -1)
+            {
+                MessageBox.Show("Please select your motor model from the list", "Information", MessageBoxButton.OK, MessageBoxImage.Information);
+                return;
+            }
             dataLogger();
 
             if (rbRotary.IsChecked == true)
@@ -660,23 +665,23 @@ namespace valbeRo.Pages.esSizer
         }
 
         /// <summary>
-        /// The unit handlers store only the string. The units take effect when they are passed to
-        /// the joint page on Next.
+        /// The unit handlers store only the string, each time a button becomes checked by mouse,
+        /// keyboard or code. The units take effect when they are passed to the joint page on Next.
         /// </summary>
-        private void rbMM_PreviewMouseDown(object sender, MouseButtonEventArgs e)
+        private void rbMM_Checked(object sender, RoutedEventArgs e)
         {
             rdDim = "mm";
         }
 
-        private void rbKg_PreviewMouseDown(object sender, MouseButtonEventArgs e)
+        private void rbKg_Checked(object sender, RoutedEventArgs e)
         {
             rdWeight = "Kg";
         }
-        private void rbInch_PreviewMouseDown(object sender, MouseButtonEventArgs e)
+        private void rbInch_Checked(object sender, RoutedEventArgs e)
         {
             rdDim = "inch";
         }
-        private void rbIbs_PreviewMouseDown(object sender, MouseButtonEventArgs e)
+        private void rbIbs_Checked(object sender, RoutedEventArgs e)
         {
             rdWeight = "Ibs";
         }
@@ -720,7 +725,8 @@ namespace valbeRo.Pages.esSizer
             motorValues[5] = tbMotor5.Text;
             motorValues[6] = tbMotor6.Text;
             motorValues[7] = tbDriveModel.Text;
-            // SelectedItem is dereferenced directly, so a model must be selected when this runs.
+            // SelectedItem is dereferenced directly; Button_Click only calls this once a model is
+            // selected.
             motorValues[8] = cbMotorModel.SelectedItem.ToString();
             selectedIdx = cbMotorModel.SelectedIndex;
         }

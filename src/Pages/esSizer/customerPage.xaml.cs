@@ -69,7 +69,7 @@ namespace valbeRo.Pages.esSizer
             pageDataMemory = dm;
             selectedIndex = cbIdx;
             radioSelector = rs;
-            outParameters = op;
+            outParameters = (string[])op.Clone();
             paramDetail = pd;
             paramUnit = pu;
             appInfo = ai;
@@ -97,8 +97,8 @@ namespace valbeRo.Pages.esSizer
                 if (rdDim == "mm")
                 {
                     // The value is stored in inches; 25.4 converts it to millimetres and the
-                    // result keeps 3 decimals, so 2 becomes 50.8. The array is the caller's own
-                    // object, so the converted value is also visible to the caller.
+                    // result keeps 3 decimals, so 2 becomes 50.8. The array is this page's own
+                    // copy, so the caller's value stays in inches and a later visit converts it once.
                     try { outParameters[8] = Math.Round(Convert.ToDouble(outParameters[8]) * 25.4, 3).ToString(); }
                     catch (FormatException fe) { }
                     catch (OverflowException oe) { }
@@ -221,13 +221,18 @@ namespace valbeRo.Pages.esSizer
             //Adesso open page 4  (PAGES) pagina di scelta del modello del motore in base a tutti i dati da stampare
             rotaryPage2 rt2;
 
-            // The model page is only rebuilt for a rotary application. It gets back the same
-            // arrays, index and unit choices so it can show them again.
+            // The model page is rebuilt for a rotary application. It gets back the same arrays,
+            // index and unit choices so it can show them again. The other joints go back to the
+            // results page they came from.
             if (appInfo[0] == "Application joint type is Rotary")
             {
                 rt2 = new rotaryPage2(motorValues, pageDataMemory, outParameters, appInfo, selectedIndex, radioSelector, rdDim, rdWeight, inpDetails, inpValue, inpUnit,
                       testStatus );
                 this.NavigationService.Navigate(rt2);
+            }
+            else if (this.NavigationService.CanGoBack)
+            {
+                this.NavigationService.GoBack();
             }
         }
 
