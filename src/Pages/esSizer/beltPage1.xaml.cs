@@ -127,7 +127,8 @@ namespace valbeRo.Pages.esSizer
         {
             // Recalculates first, so the status tested below reflects the current entries and not
             // the last Calculate press.
-            readDataCommand();
+            try { readDataCommand(); }
+            catch (FormatException) { MessageBox.Show("Invalid Data!", "Warning", MessageBoxButton.OK, MessageBoxImage.Exclamation); return; }
            
             if (tbStatus.Text == "FAILED")
             {
@@ -350,13 +351,12 @@ namespace valbeRo.Pages.esSizer
                 {
                     belt0 = double.Parse(tbBelt0.Text, CultureInfo.InvariantCulture);
                     belt2 = double.Parse(tbBelt2.Text, CultureInfo.InvariantCulture);
-                    // UnitCheck must run first: every later step reads the belt fields it fills,
-                    // and a failed parse leaves them at their values from the previous run.
+                    // UnitCheck must run first: every later step reads the belt fields it fills.
+                    // A failed parse throws up to the button, which stops the calculation.
                     belt5 = double.Parse(tbBelt5.Text, CultureInfo.InvariantCulture);
                     belt20 = double.Parse(tbBelt20.Text, CultureInfo.InvariantCulture);
                 }
             }
-            catch (FormatException) { }
             catch (OverflowException) { }
             catch (System.NullReferenceException) { }
 
@@ -465,7 +465,8 @@ namespace valbeRo.Pages.esSizer
 
         private void Button_Click_2(object sender, RoutedEventArgs e)
         {
-            readDataCommand();
+            try { readDataCommand(); }
+            catch (FormatException) { MessageBox.Show("Invalid Data!", "Warning", MessageBoxButton.OK, MessageBoxImage.Exclamation); return; }
             MessageBoxResult mbr = MessageBox.Show("Calculated!", "Information", MessageBoxButton.OK, MessageBoxImage.Information);
         }
 
@@ -602,10 +603,11 @@ namespace valbeRo.Pages.esSizer
             {
                 // Each phase's torque squared is weighted by its duration, and the sum is divided
                 // by the full cycle. Dwell therefore counts as zero torque but still lowers the
-                // RMS value.
-                rmsTorque = Math.Sqrt((Math.Pow(accelerationTorque + reflectedTorque, 2) * double.Parse(tbBelt13.Text, CultureInfo.InvariantCulture) 
+                // RMS value. accelerationTorque already holds the reflected torque, so deceleration
+                // takes the inertial part less the reflected torque.
+                rmsTorque = Math.Sqrt((Math.Pow(accelerationTorque, 2) * double.Parse(tbBelt13.Text, CultureInfo.InvariantCulture) 
                             + Math.Pow(reflectedTorque, 2) * double.Parse(tbBelt14.Text, CultureInfo.InvariantCulture) +
-                            Math.Pow(accelerationTorque - reflectedTorque, 2) * double.Parse(tbBelt15.Text, CultureInfo.InvariantCulture)) / totalCycleTime);
+                            Math.Pow(accelerationTorque - 2 * reflectedTorque, 2) * double.Parse(tbBelt15.Text, CultureInfo.InvariantCulture)) / totalCycleTime);
                 outParameters[15] = rmsTorque.ToString("0.00");
                 outParameters[16] = (rmsTorque * 100).ToString("00.0");
             }
@@ -843,7 +845,7 @@ namespace valbeRo.Pages.esSizer
                 // RMS torque fails if it exceeds motorValues[1], or that value reduced by
                 // motorValues[5] times peak speed.
                 if (rmsTorque > double.Parse(motorValues[1], CultureInfo.InvariantCulture) - double.Parse(motorValues[5], CultureInfo.InvariantCulture) * peakMoveSpeed ||
-                    rmsTorque > double.Parse(motorValues[1], CultureInfo.InvariantCulture))
+                    rmsTorque > double.Parse(motorValues[1], CultureInfo.InvariantCulture) || double.IsNaN(rmsTorque))
                 {
                     tbW1.Text = "FAILED";
                     tbW1.Foreground = Brushes.Red;
@@ -859,7 +861,7 @@ namespace valbeRo.Pages.esSizer
                 // motorValues[6] times peak speed.
                 if (accelerationTorque > double.Parse(motorValues[2], CultureInfo.InvariantCulture)
                     || accelerationTorque > double.Parse(motorValues[2], CultureInfo.InvariantCulture) -
-                                             double.Parse(motorValues[6], CultureInfo.InvariantCulture) * peakMoveSpeed)
+                                             double.Parse(motorValues[6], CultureInfo.InvariantCulture) * peakMoveSpeed || double.IsNaN(accelerationTorque))
                 {
                     tbW2.Text = "FAILED";
                     tbW2.Foreground = Brushes.Red;
@@ -871,7 +873,7 @@ namespace valbeRo.Pages.esSizer
                     tbW2.Foreground = Brushes.Green;
                 }
 
-                if (peakMoveSpeed > double.Parse(motorValues[3], CultureInfo.InvariantCulture))
+                if (peakMoveSpeed > double.Parse(motorValues[3], CultureInfo.InvariantCulture) || double.IsNaN(peakMoveSpeed))
                 {
                     tbW3.Text = "FAILED";
                     tbW3.Foreground = Brushes.Red;
@@ -883,7 +885,7 @@ namespace valbeRo.Pages.esSizer
                     tbW3.Foreground = Brushes.Green;
                 }
 
-                if (inertiaRatio > 10)
+                if (inertiaRatio > 10 || double.IsNaN(inertiaRatio))
                 {
                     tbW4.Text = "FAILED";
                     tbW4.Foreground = Brushes.Red;

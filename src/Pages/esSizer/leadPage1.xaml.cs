@@ -53,7 +53,8 @@ namespace valbeRo.Pages.esSizer
 
         private void Button_Click_1(object sender, RoutedEventArgs e)
         {
-            readDataCommand();
+            try { readDataCommand(); }
+            catch (FormatException) { MessageBox.Show("Invalid Data!", "Warning", MessageBoxButton.OK, MessageBoxImage.Exclamation); return; }
             // Even on FAILED, OK still navigates with the same data; Cancel just stays on the
             // page.
             if (tbStatus.Text == "FAILED")
@@ -253,7 +254,6 @@ namespace valbeRo.Pages.esSizer
                     lead17 = double.Parse(tbLead17.Text, System.Globalization.CultureInfo.InvariantCulture);
                 }
             }
-            catch (FormatException){       }
             catch (OverflowException){     }
             catch (NullReferenceException){ }
         }
@@ -347,7 +347,8 @@ namespace valbeRo.Pages.esSizer
 
         private void Button_Click_2(object sender, RoutedEventArgs e)
         {
-            readDataCommand();
+            try { readDataCommand(); }
+            catch (FormatException) { MessageBox.Show("Invalid Data!", "Warning", MessageBoxButton.OK, MessageBoxImage.Exclamation); return; }
             MessageBox.Show("Calculated!", "Information", MessageBoxButton.OK, MessageBoxImage.Information);
         }
 
@@ -405,8 +406,8 @@ namespace valbeRo.Pages.esSizer
             {
                 if (motorValues[0] == null) { motorValues[0] = "0"; }
                 // The motor inertia is subtracted back out of reflectedInertia to get
-                // load-to-motor inertia. A motor inertia of 0 makes this NaN or Infinity, and then
-                // the > 10 test in w1 passes only for NaN.
+                // load-to-motor inertia. A motor inertia of 0 makes this NaN or Infinity, and w1
+                // fails either.
                 inertiaRatio = (reflectedInertia - double.Parse(motorValues[0], System.Globalization.CultureInfo.InvariantCulture))
                     / (double.Parse(motorValues[0], System.Globalization.CultureInfo.InvariantCulture));
                 outParameters[9] = inertiaRatio.ToString("0.0");
@@ -447,10 +448,11 @@ namespace valbeRo.Pages.esSizer
             {
                 // Time-weighted RMS over the whole cycle: acceleration, constant-speed and
                 // deceleration segments, with the dwell counted only through the totalCycleTime
-                // divisor. Note that accelerationTorque already contains reflectedTorque.
-                rmsTorque = Math.Sqrt((Math.Pow(accelerationTorque + reflectedTorque, 2) * double.Parse(tbLead9.Text, System.Globalization.CultureInfo.InvariantCulture) +
+                // divisor. accelerationTorque already contains reflectedTorque, so it stands alone
+                // in acceleration, and deceleration takes the inertial part less the load torque.
+                rmsTorque = Math.Sqrt((Math.Pow(accelerationTorque, 2) * double.Parse(tbLead9.Text, System.Globalization.CultureInfo.InvariantCulture) +
                         Math.Pow(reflectedTorque, 2) * double.Parse(tbLead11.Text, System.Globalization.CultureInfo.InvariantCulture) +
-                        Math.Pow(accelerationTorque - reflectedTorque, 2) * double.Parse(tbLead12.Text, System.Globalization.CultureInfo.InvariantCulture)) / totalCycleTime);
+                        Math.Pow(accelerationTorque - 2 * reflectedTorque, 2) * double.Parse(tbLead12.Text, System.Globalization.CultureInfo.InvariantCulture)) / totalCycleTime);
                 outParameters[14] = rmsTorque.ToString("0.00");
                 outParameters[15] = (rmsTorque * 100).ToString("000.0");
             }
@@ -652,26 +654,25 @@ namespace valbeRo.Pages.esSizer
 
                 // RMS torque must stay under the continuous limit reduced linearly with speed
                 // (motorValues[1] − motorValues[5] × rpm), and under motorValues[1] itself.
-                if (rmsTorque > (double.Parse(motorValues[1], System.Globalization.CultureInfo.InvariantCulture) - double.Parse(motorValues[5], System.Globalization.CultureInfo.InvariantCulture) * peakMotorSpeed) || rmsTorque > (double.Parse(motorValues[1], System.Globalization.CultureInfo.InvariantCulture)))
+                if (rmsTorque > (double.Parse(motorValues[1], System.Globalization.CultureInfo.InvariantCulture) - double.Parse(motorValues[5], System.Globalization.CultureInfo.InvariantCulture) * peakMotorSpeed) || rmsTorque > (double.Parse(motorValues[1], System.Globalization.CultureInfo.InvariantCulture)) || double.IsNaN(rmsTorque))
                 {
                     tbW1.Text = "FAILED"; tbW1.Foreground = Brushes.Red;
                     
                 }
                 else { tbW1.Text = "PASSED"; tbW1.Foreground = Brushes.Green;  }
 
-                if (accelerationTorque > double.Parse(motorValues[2], System.Globalization.CultureInfo.InvariantCulture)) { tbW2.Text = "FAILED"; tbW2.Foreground = Brushes.Red;
+                if (accelerationTorque > double.Parse(motorValues[2], System.Globalization.CultureInfo.InvariantCulture) || double.IsNaN(accelerationTorque)) { tbW2.Text = "FAILED"; tbW2.Foreground = Brushes.Red;
                    
                 }
                 else { tbW2.Text = "PASSED"; tbW2.Foreground = Brushes.Green; }
 
-                if (peakMotorSpeed > double.Parse(motorValues[3], System.Globalization.CultureInfo.InvariantCulture)) { tbW3.Text = "FAILED"; tbW3.Foreground = Brushes.Red;
+                if (peakMotorSpeed > double.Parse(motorValues[3], System.Globalization.CultureInfo.InvariantCulture) || double.IsNaN(peakMotorSpeed)) { tbW3.Text = "FAILED"; tbW3.Foreground = Brushes.Red;
                     
                 }
                 else { tbW3.Text = "PASSED"; tbW3.Foreground = Brushes.Green; }
 
-                // Inertia ratio over 10:1 fails. A NaN ratio never compares greater, so it shows
-                // PASSED.
-                if (inertiaRatio > 10) { tbW4.Text = "FAILED"; tbW4.Foreground = Brushes.Red;
+                // Inertia ratio over 10:1 fails, and so does a NaN result in any of these checks.
+                if (inertiaRatio > 10 || double.IsNaN(inertiaRatio)) { tbW4.Text = "FAILED"; tbW4.Foreground = Brushes.Red;
                   
                 }
                 else { tbW4.Text = "PASSED"; tbW4.Foreground = Brushes.Green; }

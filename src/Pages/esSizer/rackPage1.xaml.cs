@@ -121,7 +121,8 @@ namespace valbeRo.Pages.esSizer
         {
             // Run the full calculation first, so the report gets fresh results and tbStatus holds
             // the current verdict.
-            readDataCommand();
+            try { readDataCommand(); }
+            catch (System.FormatException) { MessageBox.Show("Invalid Data!", "Warning", MessageBoxButton.OK, MessageBoxImage.Exclamation); return; }
             if (tbStatus.Text == "FAILED")
             {
                 // A failed check only warns. OK still goes to the report with the failing results,
@@ -311,8 +312,8 @@ namespace valbeRo.Pages.esSizer
         /// <summary>
         /// Converts user units to inches and pounds, rounded to two decimals. 25 mm × 0.03937 =
         /// 0.98 in, and 10 kg × 2.2046 = 22.05 lb. Any other unit label is taken as already
-        /// imperial. If a parse fails, the fields assigned before it are updated and the rest keep
-        /// their previous values.
+        /// imperial. If a parse fails, FormatException goes up to the button, which shows
+        /// "Invalid Data!" and stops the calculation.
         /// </summary>
         private void UnitCheck()
         {
@@ -347,9 +348,6 @@ namespace valbeRo.Pages.esSizer
                     rack5 = double.Parse(tbRack5.Text, System.Globalization.CultureInfo.InvariantCulture);
                     rack20 = double.Parse(tbRack20.Text, System.Globalization.CultureInfo.InvariantCulture);
                 }
-            }
-            catch (System.FormatException)
-            {
             }
             catch (System.OverflowException)
             {
@@ -458,7 +456,8 @@ namespace valbeRo.Pages.esSizer
 
         private void Button_Click_2(object sender, RoutedEventArgs e)
         {
-            readDataCommand();
+            try { readDataCommand(); }
+            catch (System.FormatException) { MessageBox.Show("Invalid Data!", "Warning", MessageBoxButton.OK, MessageBoxImage.Exclamation); return; }
             System.Windows.MessageBoxResult messageBoxResult = System.Windows.MessageBox.Show("Calculated!", "Information", MessageBoxButton.OK, MessageBoxImage.Information);
         }
 
@@ -572,10 +571,10 @@ namespace valbeRo.Pages.esSizer
         {
             try
             {
-                // RMS over the whole cycle. Accel uses (Ta + Tl)², constant speed uses Tl², decel
-                // uses (Ta − Tl)², each weighted by its segment time. Dwell adds time to the
-                // divisor but no torque.
-                rmsTorque = Math.Sqrt(((Math.Pow(accelerationTorque + reflectedTorque, 2) * double.Parse(tbRack13.Text, System.Globalization.CultureInfo.InvariantCulture)) + (Math.Pow(reflectedTorque, 2) * double.Parse(tbRack14.Text, System.Globalization.CultureInfo.InvariantCulture)) + (Math.Pow(accelerationTorque - reflectedTorque, 2) * double.Parse(tbRack15.Text, System.Globalization.CultureInfo.InvariantCulture))) / (totalCycleTime));
+                // RMS over the whole cycle. Ta already holds Tl, so accel uses Ta², constant speed
+                // uses Tl², decel uses (Ta − 2Tl)², each weighted by its segment time. Dwell adds
+                // time to the divisor but no torque.
+                rmsTorque = Math.Sqrt(((Math.Pow(accelerationTorque, 2) * double.Parse(tbRack13.Text, System.Globalization.CultureInfo.InvariantCulture)) + (Math.Pow(reflectedTorque, 2) * double.Parse(tbRack14.Text, System.Globalization.CultureInfo.InvariantCulture)) + (Math.Pow(accelerationTorque - 2 * reflectedTorque, 2) * double.Parse(tbRack15.Text, System.Globalization.CultureInfo.InvariantCulture))) / (totalCycleTime));
                 outParameters[14] = rmsTorque.ToString("0.00");
                 outParameters[15] = (rmsTorque * 100).ToString("00.0");
             }
@@ -808,7 +807,7 @@ namespace valbeRo.Pages.esSizer
         /// Pass/fail checks against the motor. Continuous torque is derated linearly by slot 5 ×
         /// rpm, and peak torque by slot 6 × rpm. Speed is checked against slot 3, and the inertia
         /// ratio against a fixed 10; the user's limit in box 11 is not used. Missing slots default
-        /// to "0", which makes every torque check fail.
+        /// to "0", which makes every torque check fail, and a NaN result fails its check.
         /// </summary>
         private void w1()
         {
@@ -825,7 +824,7 @@ namespace valbeRo.Pages.esSizer
                 if (motorValues[6] == null)
                 { motorValues[6] = "0"; }
 
-                if (rmsTorque > double.Parse(motorValues[1], System.Globalization.CultureInfo.InvariantCulture) - (double.Parse(motorValues[5], System.Globalization.CultureInfo.InvariantCulture) * peakMotorSpeed) | rmsTorque > double.Parse(motorValues[1], System.Globalization.CultureInfo.InvariantCulture))
+                if (rmsTorque > double.Parse(motorValues[1], System.Globalization.CultureInfo.InvariantCulture) - (double.Parse(motorValues[5], System.Globalization.CultureInfo.InvariantCulture) * peakMotorSpeed) | rmsTorque > double.Parse(motorValues[1], System.Globalization.CultureInfo.InvariantCulture) | double.IsNaN(rmsTorque))
                 {
                     tbW1.Text = "FAILED";
                     tbW1.Foreground = System.Windows.Media.Brushes.Red;
@@ -836,7 +835,7 @@ namespace valbeRo.Pages.esSizer
                     tbW1.Foreground = System.Windows.Media.Brushes.Green;
                 }
 
-                if (accelerationTorque > double.Parse(motorValues[2], System.Globalization.CultureInfo.InvariantCulture) | accelerationTorque > (double.Parse(motorValues[2], System.Globalization.CultureInfo.InvariantCulture) - (double.Parse(motorValues[6], System.Globalization.CultureInfo.InvariantCulture)) * peakMotorSpeed))
+                if (accelerationTorque > double.Parse(motorValues[2], System.Globalization.CultureInfo.InvariantCulture) | accelerationTorque > (double.Parse(motorValues[2], System.Globalization.CultureInfo.InvariantCulture) - (double.Parse(motorValues[6], System.Globalization.CultureInfo.InvariantCulture)) * peakMotorSpeed) | double.IsNaN(accelerationTorque))
                 {
                     tbW2.Text = "FAILED";
                     tbW2.Foreground = System.Windows.Media.Brushes.Red;
@@ -847,7 +846,7 @@ namespace valbeRo.Pages.esSizer
                     tbW2.Foreground = System.Windows.Media.Brushes.Green;
                 }
 
-                if (peakMotorSpeed > double.Parse(motorValues[3], System.Globalization.CultureInfo.InvariantCulture))
+                if (peakMotorSpeed > double.Parse(motorValues[3], System.Globalization.CultureInfo.InvariantCulture) | double.IsNaN(peakMotorSpeed))
                 {
                     tbW3.Text = "FAILED";
                     tbW3.Foreground = System.Windows.Media.Brushes.Red;
@@ -858,7 +857,7 @@ namespace valbeRo.Pages.esSizer
                     tbW3.Foreground = System.Windows.Media.Brushes.Green;
                 }
 
-                if (inertiaRatio > 10)
+                if (inertiaRatio > 10 | double.IsNaN(inertiaRatio))
                 {
                     tbW4.Text = "FAILED";
                     tbW4.Foreground = System.Windows.Media.Brushes.Red;

@@ -54,7 +54,8 @@ namespace valbeRo.Pages.esSizer
         //Button_Next Logic--------------------------
         private void Button_Click_1(object sender, RoutedEventArgs e)
         {
-            readDataCommand();
+            try { readDataCommand(); }
+            catch (System.FormatException) { MessageBox.Show("Invalid Data!", "Warning", MessageBoxButton.OK, MessageBoxImage.Exclamation); return; }
             if (tbStatus.Text == "FAILED")
             {
                 // A failed check still lets the user continue. OK saves the page and moves on with
@@ -117,8 +118,8 @@ namespace valbeRo.Pages.esSizer
         //unitCheck--------
         private void UnitCheck()
         {
-            // If a parse fails, the exception is swallowed. Fields assigned before the bad box
-            // keep their new values, and the rest keep the values from the previous run.
+            // A box that is not a number throws FormatException up to the button, which shows
+            // "Invalid Data!" and stops, so no value from the previous run is used.
             try
             {
                 if (rdDim == "mm")
@@ -148,7 +149,6 @@ namespace valbeRo.Pages.esSizer
                     rotary17 = double.Parse(tbRotary17.Text, CultureInfo.InvariantCulture);
                 }
             }
-            catch (System.FormatException) { }
             catch (System.OverflowException) { }
             catch (System.NullReferenceException) { }
         }
@@ -291,7 +291,8 @@ namespace valbeRo.Pages.esSizer
         //CalculateCommand------------------
         private void Button_Click_2(object sender, RoutedEventArgs e)
         {
-            readDataCommand();
+            try { readDataCommand(); }
+            catch (System.FormatException) { MessageBox.Show("Invalid Data!", "Warning", MessageBoxButton.OK, MessageBoxImage.Exclamation); return; }
             MessageBox.Show("Calculated!", "Information", System.Windows.MessageBoxButton.OK, System.Windows.MessageBoxImage.Asterisk);
         }
         //----------
@@ -341,8 +342,9 @@ namespace valbeRo.Pages.esSizer
             try
             {
                 // RMS torque weights each segment's squared torque by its duration. The divisor
-                // includes the dwell, so a longer dwell lowers the RMS value.
-                rmsTorque = Math.Sqrt((Math.Pow(accelerationTorque + reflectedTorque, 2) * double.Parse(tbRotary9.Text, CultureInfo.InvariantCulture) + Math.Pow(reflectedTorque, 2) * double.Parse(tbRotary11.Text, CultureInfo.InvariantCulture) + Math.Pow(accelerationTorque - reflectedTorque, 2) * double.Parse(tbRotary12.Text, CultureInfo.InvariantCulture)) / (double.Parse(tbRotary9.Text, CultureInfo.InvariantCulture) + double.Parse(tbRotary11.Text, CultureInfo.InvariantCulture) + double.Parse(tbRotary12.Text, CultureInfo.InvariantCulture) + double.Parse(tbRotary13.Text, CultureInfo.InvariantCulture)));
+                // includes the dwell, so a longer dwell lowers the RMS value. accelerationTorque
+                // already holds reflectedTorque, so deceleration takes the inertial part less it.
+                rmsTorque = Math.Sqrt((Math.Pow(accelerationTorque, 2) * double.Parse(tbRotary9.Text, CultureInfo.InvariantCulture) + Math.Pow(reflectedTorque, 2) * double.Parse(tbRotary11.Text, CultureInfo.InvariantCulture) + Math.Pow(accelerationTorque - 2 * reflectedTorque, 2) * double.Parse(tbRotary12.Text, CultureInfo.InvariantCulture)) / (double.Parse(tbRotary9.Text, CultureInfo.InvariantCulture) + double.Parse(tbRotary11.Text, CultureInfo.InvariantCulture) + double.Parse(tbRotary12.Text, CultureInfo.InvariantCulture) + double.Parse(tbRotary13.Text, CultureInfo.InvariantCulture)));
                 outParameters[12] = rmsTorque.ToString("0.00");
                 outParameters[13] = (rmsTorque * 100).ToString("000.0");
             }
@@ -485,25 +487,25 @@ namespace valbeRo.Pages.esSizer
                 // The single | evaluates both comparisons, and either one fails the check.
                 // Continuous torque is compared with motorValues[1] alone, and with
                 // motorValues[1] reduced by motorValues[5] times peak speed.
-                if ((rmsTorque) > double.Parse(motorValues[1], CultureInfo.InvariantCulture) - double.Parse(motorValues[5], CultureInfo.InvariantCulture) * peakMoveSpeed | rmsTorque > double.Parse(motorValues[1], CultureInfo.InvariantCulture))
+                if ((rmsTorque) > double.Parse(motorValues[1], CultureInfo.InvariantCulture) - double.Parse(motorValues[5], CultureInfo.InvariantCulture) * peakMoveSpeed | rmsTorque > double.Parse(motorValues[1], CultureInfo.InvariantCulture) | double.IsNaN(rmsTorque))
                 {
                     tbW1.Text = "FAILED"; tbW1.Foreground = System.Windows.Media.Brushes.Red;
                 }
                 else { tbW1.Text = "PASSED"; tbW1.Foreground = System.Windows.Media.Brushes.Green; }
                 // Peak torque is compared in the same way, against motorValues[2] and against
                 // motorValues[2] reduced by motorValues[6] times peak speed.
-                if ((accelerationTorque > double.Parse(motorValues[2], CultureInfo.InvariantCulture)) | accelerationTorque > double.Parse(motorValues[2], CultureInfo.InvariantCulture) - double.Parse(motorValues[6], CultureInfo.InvariantCulture) * (peakMoveSpeed))
+                if ((accelerationTorque > double.Parse(motorValues[2], CultureInfo.InvariantCulture)) | accelerationTorque > double.Parse(motorValues[2], CultureInfo.InvariantCulture) - double.Parse(motorValues[6], CultureInfo.InvariantCulture) * (peakMoveSpeed) | double.IsNaN(accelerationTorque))
                 {
                     tbW2.Text = "FAILED"; tbW2.Foreground = System.Windows.Media.Brushes.Red;
                 }
                 else { tbW2.Text = "PASSED"; tbW2.Foreground = System.Windows.Media.Brushes.Green; }
-                if (peakMoveSpeed > double.Parse(motorValues[3], CultureInfo.InvariantCulture))
+                if (peakMoveSpeed > double.Parse(motorValues[3], CultureInfo.InvariantCulture) | double.IsNaN(peakMoveSpeed))
                 {
                     tbW3.Text = "FAILED"; tbW3.Foreground = System.Windows.Media.Brushes.Red;
                 }
                 else { tbW3.Text = "PASSED"; tbW3.Foreground = System.Windows.Media.Brushes.Green; }
-                // The inertia ratio passes at 10 or below.
-                if (inertiaRatio > 10)
+                // The inertia ratio passes at 10 or below. A NaN result of any check fails it.
+                if (inertiaRatio > 10 | double.IsNaN(inertiaRatio))
                 {
                     tbW4.Text = "FAILED"; tbW4.Foreground = System.Windows.Media.Brushes.Red;
                 }
