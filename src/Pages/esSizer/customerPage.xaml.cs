@@ -98,7 +98,7 @@ namespace valbeRo.Pages.esSizer
                 {
                     // The value is stored in inches; 25.4 converts it to millimetres and the
                     // result keeps 3 decimals, so 2 becomes 50.8. The array is this page's own
-                    // copy, so the caller's value stays in inches and a later visit converts it once.
+                    // copy, so the caller's value stays in inches.
                     try { outParameters[8] = Math.Round(Convert.ToDouble(outParameters[8]) * 25.4, 3).ToString(); }
                     catch (FormatException fe) { }
                     catch (OverflowException oe) { }
