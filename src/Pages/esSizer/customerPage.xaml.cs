@@ -100,9 +100,9 @@ namespace valbeRo.Pages.esSizer
                     // result keeps 3 decimals, so 2 becomes 50.8. The array is this page's own
                     // copy, so the caller's value stays in inches.
                     try { outParameters[8] = Math.Round(Convert.ToDouble(outParameters[8]) * 25.4, 3).ToString(); }
-                    catch (FormatException fe) { }
-                    catch (OverflowException oe) { }
-                    catch (NullReferenceException fe) { }
+                    catch (FormatException) { }
+                    catch (OverflowException) { }
+                    catch (NullReferenceException) { }
                 }
             }
 
@@ -111,9 +111,9 @@ namespace valbeRo.Pages.esSizer
                 if (rdDim == "mm")
                 {
                     try { outParameters[8] = Math.Round(Convert.ToDouble(outParameters[8]) * 25.4, 3).ToString(); }
-                    catch (FormatException fe) { }
-                    catch (OverflowException oe) { }
-                    catch (NullReferenceException fe) { }
+                    catch (FormatException) { }
+                    catch (OverflowException) { }
+                    catch (NullReferenceException) { }
                 }
             }
 
@@ -124,9 +124,9 @@ namespace valbeRo.Pages.esSizer
                 {
                     // For a belt drive the length to convert sits at index 9, not 8.
                     try { outParameters[9] = Math.Round(Convert.ToDouble(outParameters[9]) * 25.4, 3).ToString(); }
-                    catch (FormatException fe) { }
-                    catch (OverflowException oe) { }
-                    catch (NullReferenceException fe) { }
+                    catch (FormatException) { }
+                    catch (OverflowException) { }
+                    catch (NullReferenceException) { }
 
 
                 }
