@@ -170,101 +170,82 @@ namespace valbeRo.Pages.esSizer
         {
             try
             {
-                var sValBelt2 = string.IsNullOrEmpty(tbBelt2.Text);
-                var sValBelt3 = string.IsNullOrEmpty(tbBelt3.Text);
-
-                var sValBelt4 = string.IsNullOrEmpty(tbBelt4.Text);
-                var sValBelt5 = string.IsNullOrEmpty(tbBelt5.Text);
-                var sValBelt6 = string.IsNullOrEmpty(tbBelt6.Text);
-                var sValBelt7 = string.IsNullOrEmpty(tbBelt7.Text);
-                var sValBelt8 = string.IsNullOrEmpty(tbBelt8.Text);
-
-                var sValBelt0 = string.IsNullOrEmpty(tbBelt0.Text);
-                var sValBelt9 = string.IsNullOrEmpty(tbBelt9.Text);
-                var sValBelt11 = string.IsNullOrEmpty(tbBelt11.Text);
-                var sValBelt13 = string.IsNullOrEmpty(tbBelt13.Text);
-                var sValBelt16 = string.IsNullOrEmpty(tbBelt16.Text);
-                var sValBelt14 = string.IsNullOrEmpty(tbBelt14.Text);
-                var sValBelt15 = string.IsNullOrEmpty(tbBelt15.Text);
-                var sValBelt19 = string.IsNullOrEmpty(tbBelt19.Text);
-                var sValBelt20 = string.IsNullOrEmpty(tbBelt20.Text);
-                
-                if (sValBelt2 == true)
+                if (string.IsNullOrEmpty(tbBelt2.Text))
                 {
                     tbBelt2.Text = "0";
                 }
 
-                if (sValBelt3 == true)
+                if (string.IsNullOrEmpty(tbBelt3.Text))
                 {
                     tbBelt3.Text = "0";
                 }
 
-                if (sValBelt4 == true)
+                if (string.IsNullOrEmpty(tbBelt4.Text))
                 {
                     tbBelt4.Text = "0";
                 }
 
-                if (sValBelt5 == true)
+                if (string.IsNullOrEmpty(tbBelt5.Text))
                 {
                     tbBelt5.Text = "0";
                 }
 
-                if (sValBelt6 == true)
+                if (string.IsNullOrEmpty(tbBelt6.Text))
                 {
                     tbBelt6.Text = "0";
                 }
 
-                if (sValBelt7 == true)
+                if (string.IsNullOrEmpty(tbBelt7.Text))
                 {
                     tbBelt7.Text = "0";
                 }
 
-                if (sValBelt8 == true)
+                if (string.IsNullOrEmpty(tbBelt8.Text))
                 {
                     tbBelt8.Text = "0";
                 }
 
-                if (sValBelt0 == true)
+                if (string.IsNullOrEmpty(tbBelt0.Text))
                 {
                     tbBelt0.Text = "0";
                 }
 
-                if (sValBelt9 == true)
+                if (string.IsNullOrEmpty(tbBelt9.Text))
                 {
                     tbBelt9.Text = "0";
                 }
 
-                if (sValBelt11 == true)
+                if (string.IsNullOrEmpty(tbBelt11.Text))
                 {
                     tbBelt11.Text = "0";
                 }
 
-                if (sValBelt13 == true)
+                if (string.IsNullOrEmpty(tbBelt13.Text))
                 {
                     tbBelt13.Text = "0";
                 }
 
-                if (sValBelt16 == true)
+                if (string.IsNullOrEmpty(tbBelt16.Text))
                 {
                     tbBelt16.Text = "0";
                 }
 
-                if (sValBelt14 == true)
+                if (string.IsNullOrEmpty(tbBelt14.Text))
                 {
                     tbBelt14.Text = "0";
                 }
 
-                if (sValBelt15 == true)
+                if (string.IsNullOrEmpty(tbBelt15.Text))
                 {
                     tbBelt15.Text = "0";
                 }
 
-                if (sValBelt19 == true)
+                if (string.IsNullOrEmpty(tbBelt19.Text))
                 {
                     tbBelt19.Text = "0";
                 }
 
-                if (sValBelt20 == true)
+                if (string.IsNullOrEmpty(tbBelt20.Text))
                 {
                     tbBelt20.Text = "0";
                 }

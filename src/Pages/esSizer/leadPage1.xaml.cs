@@ -87,85 +87,67 @@ namespace valbeRo.Pages.esSizer
             // InitializeComponent before all boxes exist.
             try
             {
-                bool tbCheck1 = string.IsNullOrEmpty(tbLead1.Text);
-                bool tbCheck2 = string.IsNullOrEmpty(tbLead2.Text);
-                bool tbCheck3 = string.IsNullOrEmpty(tbLead3.Text);
-                bool tbCheck4 = string.IsNullOrEmpty(tbLead4.Text);
-                bool tbCheck5 = string.IsNullOrEmpty(tbLead5.Text);
-                bool tbCheck6 = string.IsNullOrEmpty(tbLead6.Text);
-                bool tbCheck7 = string.IsNullOrEmpty(tbLead7.Text);
-                bool tbCheck0 = string.IsNullOrEmpty(tbLead0.Text);
-                bool tbCheck9 = string.IsNullOrEmpty(tbLead9.Text);
-                bool tbCheck11 = string.IsNullOrEmpty(tbLead11.Text);
-                bool tbCheck12 = string.IsNullOrEmpty(tbLead12.Text);
-                bool tbCheck13 = string.IsNullOrEmpty(tbLead13.Text);
-                bool tbCheck16 = string.IsNullOrEmpty(tbLead16.Text);
-                bool tbCheck17 = string.IsNullOrEmpty(tbLead17.Text);
-                bool tbCheck18 = string.IsNullOrEmpty(tbLead18.Text);
-                bool tbCheck19 = string.IsNullOrEmpty(tbLead19.Text);
-
-
-                if (tbCheck1)
+                if (string.IsNullOrEmpty(tbLead1.Text))
                 {
                     tbLead1.Text = "0";
                 }
-                if (tbCheck2)
+                if (string.IsNullOrEmpty(tbLead2.Text))
                 {
                     tbLead2.Text = "0";
                 }
-                if (tbCheck3)
+                if (string.IsNullOrEmpty(tbLead3.Text))
                 {
                     tbLead3.Text = "0";
                 }
-                if (tbCheck4)
+                if (string.IsNullOrEmpty(tbLead4.Text))
                 {
                     tbLead4.Text = "0";
                 }
-                if (tbCheck5)
+                if (string.IsNullOrEmpty(tbLead5.Text))
                 {
                     tbLead5.Text = "0";
                 }
-                if (tbCheck6)
+                if (string.IsNullOrEmpty(tbLead6.Text))
                 {
                     tbLead6.Text = "0";
                 }
-                if (tbCheck7)
+                if (string.IsNullOrEmpty(tbLead7.Text))
                 {
                     tbLead7.Text = "0";
                 }
-                if (tbCheck0)
+                if (string.IsNullOrEmpty(tbLead0.Text))
                 {
                     tbLead0.Text = "0";
                 }
-                if (tbCheck9)
+                if (string.IsNullOrEmpty(tbLead9.Text))
                 {
                     tbLead9.Text = "0";
                 }
-                if (tbCheck11)
+                if (string.IsNullOrEmpty(tbLead11.Text))
                 {
                     tbLead11.Text = "0";
                 }
-                if (tbCheck12)
+                if (string.IsNullOrEmpty(tbLead12.Text))
                 {
                     tbLead12.Text = "0";
                 }
-                if (tbCheck13)
+                if (string.IsNullOrEmpty(tbLead13.Text))
                 {
                     tbLead13.Text = "0";
                 }
-                if (tbCheck16)
+                if (string.IsNullOrEmpty(tbLead16.Text))
                 {
                     tbLead16.Text = "0";
                 }
-                if (tbCheck17)
+                if (string.IsNullOrEmpty(tbLead17.Text))
                 {
                     tbLead17.Text = "0";
                 }
-                if (tbCheck18)
+                if (string.IsNullOrEmpty(tbLead18.Text))
                 {
                     tbLead18.Text = "0";
                 }
-                if (tbCheck19)
+                if (string.IsNullOrEmpty(tbLead19.Text))
                 {
                     tbLead19.Text = "0";
                 }

@@ -156,109 +156,90 @@ namespace valbeRo.Pages.esSizer
         {
             try
             {
-                bool emt6 = String.IsNullOrEmpty(tbRack1.Text); //Rack Mass textbox value
-                if (emt6 == true)
+                if (String.IsNullOrEmpty(tbRack1.Text)) //Rack Mass textbox value
                 {
                     tbRack1.Text = "0";
                 }
-                bool emt7 = String.IsNullOrEmpty(tbRack2.Text); //Pinion OD textbox value
-                if (emt7 == true)
+                if (String.IsNullOrEmpty(tbRack2.Text)) //Pinion OD textbox value
                 {
                     tbRack2.Text = "0";
                 }
-                bool emt8 = String.IsNullOrEmpty(tbRack3.Text); //Pinion ID textbox value
-                if (emt8 == true)
+                if (String.IsNullOrEmpty(tbRack3.Text)) //Pinion ID textbox value
                 {
                     tbRack3.Text = "0";
                 }
 
-                bool emt9 = String.IsNullOrEmpty(tbRack4.Text); //Pinion length textbox value
-                if (emt9 == true)
+                if (String.IsNullOrEmpty(tbRack4.Text)) //Pinion length textbox value
                 {
                     tbRack4.Text = "0";
                 }
-                bool emt10 = String.IsNullOrEmpty(tbRack5.Text); //Pinion mass textbox value
-                if (emt10 == true)
+                if (String.IsNullOrEmpty(tbRack5.Text)) //Pinion mass textbox value
                 {
                     tbRack5.Text = "0";
                 }
 
-                bool emt11 = String.IsNullOrEmpty(tbRack6.Text); //Friction coefficient textbox value
-                if (emt11 == true)
+                if (String.IsNullOrEmpty(tbRack6.Text)) //Friction coefficient textbox value
                 {
                     tbRack6.Text = "0";
                 }
-                bool emt12 = String.IsNullOrEmpty(tbRack7.Text); // Sizing mechanism efficiency textbox value
-                if (emt12 == true)
+                if (String.IsNullOrEmpty(tbRack7.Text)) // Sizing mechanism efficiency textbox value
                 {
                     tbRack7.Text = "0";
                 }
-                bool emt1 = String.IsNullOrEmpty(tbRack0.Text); //Load mass textbox value
-                if (emt1 == true)
+                if (String.IsNullOrEmpty(tbRack0.Text)) //Load mass textbox value
                 {
                     tbRack0.Text = "0";
                 }
-                bool emt2 = String.IsNullOrEmpty(tbRack8.Text);
-                if (emt2 == true)
+                if (String.IsNullOrEmpty(tbRack8.Text))
                 {
                     tbRack8.Text = "0";
                 }
-                bool emt3 = String.IsNullOrEmpty(tbRack9.Text); //Inertia downstream of the rack and pinion
-                if (emt3 == true)
+                if (String.IsNullOrEmpty(tbRack9.Text)) //Inertia downstream of the rack and pinion
                 {
                     tbRack9.Text = "0";
                 }
 
-                bool emt13 = String.IsNullOrEmpty(tbRack11.Text);
-                if (emt13 == true)
+                if (String.IsNullOrEmpty(tbRack11.Text))
                 {
                     tbRack11.Text = "0";
                 }
 
-                bool emt20 = String.IsNullOrEmpty(tbRack20.Text); //Thrust load textbox value
-                if (emt20 == true)
+                if (String.IsNullOrEmpty(tbRack20.Text)) //Thrust load textbox value
                 {
                     tbRack20.Text = "0";
                 }
 
-                bool emt14 = String.IsNullOrEmpty(tbRack13.Text); //Accel time textbox value
-                if (emt14 == true)
+                if (String.IsNullOrEmpty(tbRack13.Text)) //Accel time textbox value
                 {
                     tbRack13.Text = "0";
                 }
 
-                bool emt17 = String.IsNullOrEmpty(tbRack16.Text); //Done Time time textbox value
-                if (emt17 == true)
+                if (String.IsNullOrEmpty(tbRack16.Text)) //Done Time time textbox value
                 {
                     tbRack16.Text = "0";
                 }
 
-                bool emt18 = String.IsNullOrEmpty(tbRack17.Text); //Total Move time textbox value
-                if (emt18 == true)
+                if (String.IsNullOrEmpty(tbRack17.Text)) //Total Move time textbox value
                 {
                     tbRack17.Text = "0";
                 }
 
-                bool emt19 = String.IsNullOrEmpty(tbRack18.Text); //Total Cycle time textbox value
-                if (emt19 == true)
+                if (String.IsNullOrEmpty(tbRack18.Text)) //Total Cycle time textbox value
                 {
                     tbRack18.Text = "0";
                 }
 
-                bool emt21 = String.IsNullOrEmpty(tbRack19.Text); //Move Distance textbox value
-                if (emt21 == true)
+                if (String.IsNullOrEmpty(tbRack19.Text)) //Move Distance textbox value
                 {
                     tbRack19.Text = "0";
                 }
 
-                bool emt15 = String.IsNullOrEmpty(tbRack14.Text); //Constant time textbox value
-                if (emt15 == true)
+                if (String.IsNullOrEmpty(tbRack14.Text)) //Constant time textbox value
                 {
                     tbRack14.Text = "0";
                 }
 
-                bool emt16 = String.IsNullOrEmpty(tbRack15.Text); //Decel time textbox value
-                if (emt16 == true)
+                if (String.IsNullOrEmpty(tbRack15.Text)) //Decel time textbox value
                 {
                     tbRack15.Text = "0";
                 }

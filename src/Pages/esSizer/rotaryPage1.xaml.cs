@@ -172,34 +172,20 @@ namespace valbeRo.Pages.esSizer
         {
             try
             {
-                Boolean C11 = string.IsNullOrEmpty(tbRotary1.Text);
-                Boolean C12 = string.IsNullOrEmpty(tbRotary2.Text);
-                Boolean C13 = string.IsNullOrEmpty(tbRotary3.Text);
-                Boolean C14 = string.IsNullOrEmpty(tbRotary4.Text);
-                Boolean C15 = string.IsNullOrEmpty(tbRotary5.Text);
-                Boolean C16 = string.IsNullOrEmpty(tbRotary6.Text);
-                Boolean C17 = string.IsNullOrEmpty(tbRotary7.Text);
-                Boolean C19 = string.IsNullOrEmpty(tbRotary9.Text);
-                Boolean C21 = string.IsNullOrEmpty(tbRotary11.Text);
-                Boolean C22 = string.IsNullOrEmpty(tbRotary12.Text);
-                Boolean C23 = string.IsNullOrEmpty(tbRotary13.Text);
-                Boolean C26 = string.IsNullOrEmpty(tbRotary16.Text);
-                Boolean C27 = string.IsNullOrEmpty(tbRotary17.Text);
-                Boolean C28 = string.IsNullOrEmpty(tbRotary18.Text);
-                if (C11) { tbRotary1.Text = "0"; }
-                if (C12) { tbRotary2.Text = "0"; }
-                if (C13) { tbRotary3.Text = "0"; }
-                if (C14) { tbRotary4.Text = "0"; }
-                if (C15) { tbRotary5.Text = "0"; }
-                if (C16) { tbRotary6.Text = "0"; }
-                if (C17) { tbRotary7.Text = "0"; }
-                if (C19) { tbRotary9.Text = "0"; }
-                if (C21) { tbRotary11.Text = "0"; }
-                if (C22) { tbRotary12.Text = "0"; }
-                if (C23) { tbRotary13.Text = "0"; }
-                if (C26) { tbRotary16.Text = "0"; }
-                if (C27) { tbRotary17.Text = "0"; }
-                if (C28) { tbRotary18.Text = "0"; }
+                if (string.IsNullOrEmpty(tbRotary1.Text)) { tbRotary1.Text = "0"; }
+                if (string.IsNullOrEmpty(tbRotary2.Text)) { tbRotary2.Text = "0"; }
+                if (string.IsNullOrEmpty(tbRotary3.Text)) { tbRotary3.Text = "0"; }
+                if (string.IsNullOrEmpty(tbRotary4.Text)) { tbRotary4.Text = "0"; }
+                if (string.IsNullOrEmpty(tbRotary5.Text)) { tbRotary5.Text = "0"; }
+                if (string.IsNullOrEmpty(tbRotary6.Text)) { tbRotary6.Text = "0"; }
+                if (string.IsNullOrEmpty(tbRotary7.Text)) { tbRotary7.Text = "0"; }
+                if (string.IsNullOrEmpty(tbRotary9.Text)) { tbRotary9.Text = "0"; }
+                if (string.IsNullOrEmpty(tbRotary11.Text)) { tbRotary11.Text = "0"; }
+                if (string.IsNullOrEmpty(tbRotary12.Text)) { tbRotary12.Text = "0"; }
+                if (string.IsNullOrEmpty(tbRotary13.Text)) { tbRotary13.Text = "0"; }
+                if (string.IsNullOrEmpty(tbRotary16.Text)) { tbRotary16.Text = "0"; }
+                if (string.IsNullOrEmpty(tbRotary17.Text)) { tbRotary17.Text = "0"; }
+                if (string.IsNullOrEmpty(tbRotary18.Text)) { tbRotary18.Text = "0"; }
             }
             catch (System.NullReferenceException) { }
         }
