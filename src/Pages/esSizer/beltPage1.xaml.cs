@@ -448,7 +448,7 @@ namespace valbeRo.Pages.esSizer
         {
             try { readDataCommand(); }
             catch (FormatException) { MessageBox.Show("Invalid Data!", "Warning", MessageBoxButton.OK, MessageBoxImage.Exclamation); return; }
-            MessageBoxResult mbr = MessageBox.Show("Calculated!", "Information", MessageBoxButton.OK, MessageBoxImage.Information);
+            MessageBox.Show("Calculated!", "Information", MessageBoxButton.OK, MessageBoxImage.Information);
         }
 
         // Reflected intertia calculation

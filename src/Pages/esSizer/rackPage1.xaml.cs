@@ -347,7 +347,7 @@ namespace valbeRo.Pages.esSizer
         {
             try
             {
-                totalMovetime = double.Parse(tbRack13.Text, System.Globalization.CultureInfo.InvariantCulture) + double.Parse(tbRack14.Text, System.Globalization.CultureInfo.InvariantCulture) + double.Parse(tbRack15.Text, System.Globalization.CultureInfo.InvariantCulture); ;
+                totalMovetime = double.Parse(tbRack13.Text, System.Globalization.CultureInfo.InvariantCulture) + double.Parse(tbRack14.Text, System.Globalization.CultureInfo.InvariantCulture) + double.Parse(tbRack15.Text, System.Globalization.CultureInfo.InvariantCulture);
                 tbRack17.Text = totalMovetime.ToString("0.000");
                 totalCycleTime = totalMovetime + double.Parse(tbRack16.Text, System.Globalization.CultureInfo.InvariantCulture);
                 tbRack18.Text = totalCycleTime.ToString("0.000");
@@ -439,7 +439,7 @@ namespace valbeRo.Pages.esSizer
         {
             try { readDataCommand(); }
             catch (System.FormatException) { MessageBox.Show("Invalid Data!", "Warning", MessageBoxButton.OK, MessageBoxImage.Exclamation); return; }
-            System.Windows.MessageBoxResult messageBoxResult = System.Windows.MessageBox.Show("Calculated!", "Information", MessageBoxButton.OK, MessageBoxImage.Information);
+            System.Windows.MessageBox.Show("Calculated!", "Information", MessageBoxButton.OK, MessageBoxImage.Information);
         }
 
         private void thrustLoadTorqueFunc()
@@ -630,12 +630,12 @@ namespace valbeRo.Pages.esSizer
                 if (motorValues[4] == null)
                 {
                     motorValues[4] = "0";
-                    reqCont = rmsTorque / double.Parse(motorValues[4], System.Globalization.CultureInfo.InvariantCulture); ;
+                    reqCont = rmsTorque / double.Parse(motorValues[4], System.Globalization.CultureInfo.InvariantCulture);
                     outParameters[20] = reqCont.ToString("0.0");
                 }
                 else
                 {
-                    reqCont = rmsTorque / double.Parse(motorValues[4], System.Globalization.CultureInfo.InvariantCulture); ;
+                    reqCont = rmsTorque / double.Parse(motorValues[4], System.Globalization.CultureInfo.InvariantCulture);
                     outParameters[20] = reqCont.ToString("0.0");
                 }
 

@@ -287,11 +287,10 @@ namespace valbeRo.Pages.esSizer
             try
             {
                 if (motorValues[0] == null) { motorValues[0] = "0"; }
-                String tempJM = motorValues[0];
                 // The rotor inertia that was added into reflectedInertia is subtracted again, so
                 // the ratio is load inertia over motor inertia. If motor inertia is "0", double
                 // division gives Infinity or NaN instead of throwing.
-                inertiaRatio = (reflectedInertia - double.Parse(tempJM, CultureInfo.InvariantCulture)) / double.Parse(tempJM, CultureInfo.InvariantCulture);
+                inertiaRatio = (reflectedInertia - double.Parse(motorValues[0], CultureInfo.InvariantCulture)) / double.Parse(motorValues[0], CultureInfo.InvariantCulture);
                 outParameters[7] = inertiaRatio.ToString("0.00");
             }
             catch (System.NullReferenceException) { }
