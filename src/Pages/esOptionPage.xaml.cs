@@ -43,11 +43,12 @@ namespace valbeRo.Pages
             menuPage page = new menuPage();
             this.NavigationService.Navigate(page);
         }
-        private string temp,temp2th;
+        private string baseDriveSpecification, baseBrakeEncoderSpec;
         /// <summary>
         /// The handler clears the two spec texts first and then calls motorDefineFunction, which
         /// writes the new base texts. Clearing after that call would wipe the new drive's data, and
-        /// temp and temp2th would be left holding it while nothing shows on screen.
+        /// baseDriveSpecification and baseBrakeEncoderSpec would be left holding it while nothing
+        /// shows on screen.
         /// </summary>
         private void cbChange_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
@@ -76,8 +77,8 @@ namespace valbeRo.Pages
         /// texts. The order of motors added in each case sets the cbMotor.SelectedIndex values that
         /// mechanicalSpecFunc tests against, and the names must also match the case labels in
         /// cbMotor_SelectionChanged exactly. If the drive index is -1 or out of range, no case
-        /// matches, the motor list stays as it was, and temp and temp2th take whatever text is
-        /// currently shown.
+        /// matches, the motor list stays as it was, and baseDriveSpecification and
+        /// baseBrakeEncoderSpec take whatever text is currently shown.
         /// </summary>
         void motorDefineFunction()
         {
@@ -235,10 +236,10 @@ namespace valbeRo.Pages
               
             }
             // These snapshots must be taken after the switch has set the base texts. If they were
-            // taken earlier, temp and temp2th would keep the previous drive's text and every later
-            // suffix would sit on the wrong drive data.
-            temp = tbDriveSpecification.Text;
-            temp2th = tbBrakeEncoderSpec.Text;
+            // taken earlier, baseDriveSpecification and baseBrakeEncoderSpec would keep the
+            // previous drive's text and every later suffix would sit on the wrong drive data.
+            baseDriveSpecification = tbDriveSpecification.Text;
+            baseBrakeEncoderSpec = tbBrakeEncoderSpec.Text;
         }
         /// <summary>
         /// The mechanical data, images and power text are set first, by motor index. The cable and
@@ -248,9 +249,9 @@ namespace valbeRo.Pages
         /// </summary>
         private void cbMotor_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
-            // mechanicalSpecFunc rebuilds tbDriveSpecification and tbBrakeEncoderSpec from temp
-            // and temp2th. It is safe to call again because each match overwrites the text instead
-            // of appending to it.
+            // mechanicalSpecFunc rebuilds tbDriveSpecification and tbBrakeEncoderSpec from
+            // baseDriveSpecification and baseBrakeEncoderSpec. It is safe to call again because
+            // each match overwrites the text instead of appending to it.
             mechanicalSpecFunc();
             #region ED3M - xxxxxxAMA
             if (cbDrive.SelectedIndex == 0)
@@ -591,9 +592,10 @@ namespace valbeRo.Pages
         /// <summary>
         /// Each block tests a set of (drive index, motor index) pairs that share one motor size. It
         /// writes the seven dimension boxes and both drawings, and appends the power and resistor
-        /// text to the temp and temp2th snapshots. The blocks run in sequence without else, so if a
-        /// pair matched more than one block, the later block would win. When nothing matches, for
-        /// example with motor index -1, all fields keep their earlier values.
+        /// text to the baseDriveSpecification and baseBrakeEncoderSpec snapshots. The blocks run in
+        /// sequence without else, so if a pair matched more than one block, the later block would
+        /// win. When nothing matches, for example with motor index -1, all fields keep their
+        /// earlier values.
         /// </summary>
         private void mechanicalSpecFunc()
         {
@@ -616,12 +618,13 @@ namespace valbeRo.Pages
                 // Setting the text to null first has no visible effect, because the next line
                 // assigns the full string.
                 tbDriveSpecification.Text = null;
-                // Starting from temp, with drive 1 and the first motor, the result is the drive 1
-                // base text followed by " | POWER = 100 Watt". Picking another motor starts again
-                // from temp, so the old suffix does not stay.
-                tbDriveSpecification.Text = temp+ " | POWER = 100 Watt";
+                // Starting from baseDriveSpecification, with drive 1 and the first motor, the
+                // result is the drive 1 base text followed by " | POWER = 100 Watt". Picking
+                // another motor starts again from baseDriveSpecification, so the old suffix does
+                // not stay.
+                tbDriveSpecification.Text = baseDriveSpecification+ " | POWER = 100 Watt";
                 tbBrakeEncoderSpec.Text = null;
-                tbBrakeEncoderSpec.Text = temp2th + " | Internal Resistor = -- | External Resistor Specification = --";
+                tbBrakeEncoderSpec.Text = baseBrakeEncoderSpec + " | Internal Resistor = -- | External Resistor Specification = --";
             }
             #endregion
             #region 400 Watt
@@ -648,9 +651,9 @@ namespace valbeRo.Pages
                 opImage2.Source = new BitmapImage(new Uri("/Images/Option/EMJ04GRAPH.jpg", UriKind.Relative));
                 opImage1.Source = new BitmapImage(new Uri("/Images/Option/EMJ040810DIM.jpg", UriKind.Relative));
                 tbDriveSpecification.Text = null;
-                tbDriveSpecification.Text = temp + " | POWER = 400 Watt";
+                tbDriveSpecification.Text = baseDriveSpecification + " | POWER = 400 Watt";
                 tbBrakeEncoderSpec.Text = null;
-                tbBrakeEncoderSpec.Text = temp2th + " | Internal Resistor = 50 ohm/ 60 W | External Resistor Specification = 25 ohm/200~300 W";
+                tbBrakeEncoderSpec.Text = baseBrakeEncoderSpec + " | Internal Resistor = 50 ohm/ 60 W | External Resistor Specification = 25 ohm/200~300 W";
             }
             #endregion
             #region 750 Watt
@@ -674,9 +677,9 @@ namespace valbeRo.Pages
                 opImage2.Source = new BitmapImage(new Uri("/Images/Option/EMJ08GRAPH.jpg", UriKind.Relative));
                 opImage1.Source = new BitmapImage(new Uri("/Images/Option/EMJ040810DIM.jpg", UriKind.Relative));
                 tbDriveSpecification.Text = null;
-                tbDriveSpecification.Text = temp + " | POWER = 750 Watt";
+                tbDriveSpecification.Text = baseDriveSpecification + " | POWER = 750 Watt";
                 tbBrakeEncoderSpec.Text = null;
-                tbBrakeEncoderSpec.Text = temp2th + " | Internal Resistor = 50 ohm/ 60 W | External Resistor Specification = 25 ohm/200~300 W";
+                tbBrakeEncoderSpec.Text = baseBrakeEncoderSpec + " | Internal Resistor = 50 ohm/ 60 W | External Resistor Specification = 25 ohm/200~300 W";
             }
             #endregion
             #region 1 KW (EMJ)
@@ -702,10 +705,10 @@ namespace valbeRo.Pages
                 opImage1.Source = new BitmapImage(new Uri("/Images/Option/EMJ040810DIM.jpg", UriKind.Relative));
 
                 tbDriveSpecification.Text = null;
-                tbDriveSpecification.Text = temp + " | POWER = 1 KW";
+                tbDriveSpecification.Text = baseDriveSpecification + " | POWER = 1 KW";
                 
                 tbBrakeEncoderSpec.Text = null;
-                tbBrakeEncoderSpec.Text = temp2th + " | Internal Resistor = 50 ohm/ 60 W | External Resistor Specification = 25 ohm/200~300 W";
+                tbBrakeEncoderSpec.Text = baseBrakeEncoderSpec + " | Internal Resistor = 50 ohm/ 60 W | External Resistor Specification = 25 ohm/200~300 W";
             }
             #endregion
             #region 1 KW (EMG)
@@ -731,9 +734,9 @@ namespace valbeRo.Pages
                 opImage2.Source = new BitmapImage(new Uri("/Images/Option/EMG10GRAPH.jpg", UriKind.Relative));
                 opImage1.Source = new BitmapImage(new Uri("/Images/Option/EMGDIM.jpg", UriKind.Relative));
                 tbDriveSpecification.Text = null;
-                tbDriveSpecification.Text = temp + " | POWER = 1 KW";
+                tbDriveSpecification.Text = baseDriveSpecification + " | POWER = 1 KW";
                 tbBrakeEncoderSpec.Text = null;
-                tbBrakeEncoderSpec.Text = temp2th + " | Internal Resistor = 50 ohm/ 60 W | External Resistor Specification = 25 ohm/200~300 W";
+                tbBrakeEncoderSpec.Text = baseBrakeEncoderSpec + " | Internal Resistor = 50 ohm/ 60 W | External Resistor Specification = 25 ohm/200~300 W";
             }
             #endregion
 
@@ -759,9 +762,9 @@ namespace valbeRo.Pages
                 opImage2.Source = new BitmapImage(new Uri("/Images/Option/EML10GRAPH.jpg", UriKind.Relative));
                 opImage1.Source = new BitmapImage(new Uri("/Images/Option/EMLDIM.jpg", UriKind.Relative));
                 tbDriveSpecification.Text = null;
-                tbDriveSpecification.Text = temp + " | POWER = 1 KW";
+                tbDriveSpecification.Text = baseDriveSpecification + " | POWER = 1 KW";
                 tbBrakeEncoderSpec.Text = null;
-                tbBrakeEncoderSpec.Text = temp2th + " | Internal Resistor = 50 ohm/ 60 W | External Resistor Specification = 25 ohm/200~300 W";
+                tbBrakeEncoderSpec.Text = baseBrakeEncoderSpec + " | Internal Resistor = 50 ohm/ 60 W | External Resistor Specification = 25 ohm/200~300 W";
             }
             #endregion
             #region 1.5 KW (EMG)
@@ -784,9 +787,9 @@ namespace valbeRo.Pages
                 opImage2.Source = new BitmapImage(new Uri("/Images/Option/EMG15GRAPH.jpg", UriKind.Relative));
                 opImage1.Source = new BitmapImage(new Uri("/Images/Option/EMGDIM.jpg", UriKind.Relative));
                 tbDriveSpecification.Text = null;
-                tbDriveSpecification.Text = temp + " | POWER = 1.5 KW";
+                tbDriveSpecification.Text = baseDriveSpecification + " | POWER = 1.5 KW";
                 tbBrakeEncoderSpec.Text = null;
-                tbBrakeEncoderSpec.Text = temp2th + " | Internal Resistor = 60 ohm/ 80 W | External Resistor Specification = 25 ohm/200~300 W";
+                tbBrakeEncoderSpec.Text = baseBrakeEncoderSpec + " | Internal Resistor = 60 ohm/ 80 W | External Resistor Specification = 25 ohm/200~300 W";
             }
             #endregion
 
@@ -809,16 +812,16 @@ namespace valbeRo.Pages
                 opImage2.Source = new BitmapImage(new Uri("/Images/Option/EMG20GRAPH.jpg", UriKind.Relative));
                 opImage1.Source = new BitmapImage(new Uri("/Images/Option/EMGDIM.jpg", UriKind.Relative));
                 tbDriveSpecification.Text = null;
-                tbDriveSpecification.Text = temp + " | POWER = 2 KW";
+                tbDriveSpecification.Text = baseDriveSpecification + " | POWER = 2 KW";
                 tbBrakeEncoderSpec.Text = null;
-                tbBrakeEncoderSpec.Text = temp2th + " | Internal Resistor = 60 ohm/ 80 W | External Resistor Specification = 25 ohm/200~300 W";
+                tbBrakeEncoderSpec.Text = baseBrakeEncoderSpec + " | Internal Resistor = 60 ohm/ 80 W | External Resistor Specification = 25 ohm/200~300 W";
             }
             #endregion
 
             #region 2 KW (EML)
             // Drives 4 to 8 can all reach this size, so the resistor text gives both the A (200 to
-            // 230VAC) and D (380 to 440VAC) values. The base text from temp shows which series
-            // applies.
+            // 230VAC) and D (380 to 440VAC) values. The base text from baseDriveSpecification shows
+            // which series applies.
             if ((cbDrive.SelectedIndex == 7 && (cbMotor.SelectedIndex == 14 || cbMotor.SelectedIndex == 16)) ||
                 (cbDrive.SelectedIndex == 6 && cbMotor.SelectedIndex == 7)  ||
                 (cbDrive.SelectedIndex == 4 && cbMotor.SelectedIndex == 7)  ||
@@ -835,9 +838,9 @@ namespace valbeRo.Pages
                 opImage2.Source = new BitmapImage(new Uri("/Images/Option/EML20GRAPH.jpg", UriKind.Relative));
                 opImage1.Source = new BitmapImage(new Uri("/Images/Option/EMLDIM.jpg", UriKind.Relative));
                 tbDriveSpecification.Text = null;
-                tbDriveSpecification.Text = temp + " | POWER = 2 KW";
+                tbDriveSpecification.Text = baseDriveSpecification + " | POWER = 2 KW";
                 tbBrakeEncoderSpec.Text = null;
-                tbBrakeEncoderSpec.Text = temp2th + " | Internal Resistor = A series(60 ohm/ 80 W) / D series(200 ohm/ 80 W) | External Resistor Specification = A series(25 ohm/200~300 W) / D series(40 ohm/ 200~300 W)";
+                tbBrakeEncoderSpec.Text = baseBrakeEncoderSpec + " | Internal Resistor = A series(60 ohm/ 80 W) / D series(200 ohm/ 80 W) | External Resistor Specification = A series(25 ohm/200~300 W) / D series(40 ohm/ 200~300 W)";
 
             }
             #endregion
@@ -861,9 +864,9 @@ namespace valbeRo.Pages
                 opImage2.Source = new BitmapImage(new Uri("/Images/Option/EMG30GRAPH.jpg", UriKind.Relative));
                 opImage1.Source = new BitmapImage(new Uri("/Images/Option/EMGDIM.jpg", UriKind.Relative));
                 tbDriveSpecification.Text = null;
-                tbDriveSpecification.Text = temp + " | POWER = 3 KW";
+                tbDriveSpecification.Text = baseDriveSpecification + " | POWER = 3 KW";
                 tbBrakeEncoderSpec.Text = null;
-                tbBrakeEncoderSpec.Text = temp2th + " | Internal Resistor = A series(10 ohm/ 300 W) / D series(40 ohm/ 300 W) | External Resistor Specification = A series(10 ohm/500~600 W) / D series(35 ohm/ 500~600 W)";
+                tbBrakeEncoderSpec.Text = baseBrakeEncoderSpec + " | Internal Resistor = A series(10 ohm/ 300 W) / D series(40 ohm/ 300 W) | External Resistor Specification = A series(10 ohm/500~600 W) / D series(35 ohm/ 500~600 W)";
 
             }
             #endregion
@@ -885,9 +888,9 @@ namespace valbeRo.Pages
                 opImage2.Source = new BitmapImage(new Uri("/Images/Option/EML30GRAPH.jpg", UriKind.Relative));
                 opImage1.Source = new BitmapImage(new Uri("/Images/Option/EMLDIM.jpg", UriKind.Relative));
                 tbDriveSpecification.Text = null;
-                tbDriveSpecification.Text = temp + " | POWER = 3 KW";
+                tbDriveSpecification.Text = baseDriveSpecification + " | POWER = 3 KW";
                 tbBrakeEncoderSpec.Text = null;
-                tbBrakeEncoderSpec.Text = temp2th + " | Internal Resistor = A series(10 ohm/ 300 W) / D series(40 ohm/ 300 W) | External Resistor Specification = A series(10 ohm/500~600 W) / D series(35 ohm/ 500~600 W)";
+                tbBrakeEncoderSpec.Text = baseBrakeEncoderSpec + " | Internal Resistor = A series(10 ohm/ 300 W) / D series(40 ohm/ 300 W) | External Resistor Specification = A series(10 ohm/500~600 W) / D series(35 ohm/ 500~600 W)";
 
             }
             #endregion
@@ -911,9 +914,9 @@ namespace valbeRo.Pages
                 opImage2.Source = new BitmapImage(new Uri("/Images/Option/EMG50GRAPH.jpg", UriKind.Relative));
                 opImage1.Source = new BitmapImage(new Uri("/Images/Option/EMGDIM.jpg", UriKind.Relative));
                 tbDriveSpecification.Text = null;
-                tbDriveSpecification.Text = temp + " | POWER = 5 KW";
+                tbDriveSpecification.Text = baseDriveSpecification + " | POWER = 5 KW";
                 tbBrakeEncoderSpec.Text = null;
-                tbBrakeEncoderSpec.Text = temp2th + " | Internal Resistor = A series(10 ohm/ 300 W) / D series(40 ohm/ 300 W) | External Resistor Specification = A series(10 ohm/500~600 W) / D series(20 ohm/ 600~1000 W)";
+                tbBrakeEncoderSpec.Text = baseBrakeEncoderSpec + " | Internal Resistor = A series(10 ohm/ 300 W) / D series(40 ohm/ 300 W) | External Resistor Specification = A series(10 ohm/500~600 W) / D series(20 ohm/ 600~1000 W)";
 
             }
             #endregion
@@ -938,9 +941,9 @@ namespace valbeRo.Pages
                 opImage2.Source = new BitmapImage(new Uri("/Images/Option/EML40GRAPH.jpg", UriKind.Relative));
                 opImage1.Source = new BitmapImage(new Uri("/Images/Option/EMLDIM.jpg", UriKind.Relative));
                 tbDriveSpecification.Text = null;
-                tbDriveSpecification.Text = temp + " | POWER = 4 KW";
+                tbDriveSpecification.Text = baseDriveSpecification + " | POWER = 4 KW";
                 tbBrakeEncoderSpec.Text = null;
-                tbBrakeEncoderSpec.Text = temp2th + " | Internal Resistor = A series(10 ohm/ 300 W) / D series(40 ohm/ 300 W) | External Resistor Specification = A series(10 ohm/500~600 W) / D series(35 ohm/ 500~600 W)";
+                tbBrakeEncoderSpec.Text = baseBrakeEncoderSpec + " | Internal Resistor = A series(10 ohm/ 300 W) / D series(40 ohm/ 300 W) | External Resistor Specification = A series(10 ohm/500~600 W) / D series(35 ohm/ 500~600 W)";
 
             }
             #endregion
@@ -959,9 +962,9 @@ namespace valbeRo.Pages
                 opImage2.Source = new BitmapImage(new Uri("/Images/Option/EMB75GRAPH.jpg", UriKind.Relative));
                 opImage1.Source = new BitmapImage(new Uri("/Images/Option/EMBDIM.jpg", UriKind.Relative));
                 tbDriveSpecification.Text = null;
-                tbDriveSpecification.Text = temp + " | POWER = 7.5 KW";
+                tbDriveSpecification.Text = baseDriveSpecification + " | POWER = 7.5 KW";
                 tbBrakeEncoderSpec.Text = null;
-                tbBrakeEncoderSpec.Text = temp2th + " | Internal Resistor = D series(20 ohm/ 1500 W) | External Resistor Specification = D series(17 ohm/ 2000~3000 W)";
+                tbBrakeEncoderSpec.Text = baseBrakeEncoderSpec + " | Internal Resistor = D series(20 ohm/ 1500 W) | External Resistor Specification = D series(17 ohm/ 2000~3000 W)";
 
             }
             #endregion
