@@ -406,8 +406,9 @@ namespace valbeRo.Pages
                 {
                     case "EMG-30DFAxx":
                     case "EML-30DFAxx":
-                        // The leading space here, and the trailing or leading spaces at 477 and
-                        // 481, end up in the displayed text exactly as written.
+                        // The leading space here, and the trailing and leading spaces on
+                        // PSP-GA24-05 in the PRONET - xxAMF block, end up in the displayed text
+                        // exactly as written.
                         tbEncoderCableOrderCode.Text = " PBP-GJ24-05";
                         tbPowerSocketOrderCode.Text = "GD12-F4";
                         break;
