@@ -18,7 +18,7 @@ namespace valbeRo.Pages.esSizer
         private String rdDim, rdWeight, testStatus;
         private String[] outParameters = new String[30], appInfo = new String[5], inpDetails = new String[30], inpValue = new String[30], inpUnit = new String[30];
         private double rotary1, rotary2, rotary3, rotary17, rotary18, totalMoveTime, totalCycleTime, feedRollInertia, totalInertia,
-            reflectedInertia, motorMoveDistance2th, loadTorque, frictionTorque, reflectedTorque, inertiaRatio, motorMoveDistance, accelerationTorque,
+            reflectedInertia, motorMoveRevolutions, loadTorque, frictionTorque, reflectedTorque, inertiaRatio, motorMoveDistance, accelerationTorque,
             rmsTorque, peakMoveSpeed;
         public rotaryPage1(String[] mv, int cbIdx, String rs, String[] pdm, String dim, String weight)
         {
@@ -303,9 +303,9 @@ namespace valbeRo.Pages.esSizer
                 // converts it to revolutions. For example, ratio 5 and 90° give 450°, which is
                 // 1.25 rev.
                 motorMoveDistance = (double.Parse(tbRotary6.Text, CultureInfo.InvariantCulture) * double.Parse(tbRotary16.Text, CultureInfo.InvariantCulture));
-                motorMoveDistance2th = motorMoveDistance / 360;
+                motorMoveRevolutions = motorMoveDistance / 360;
                 outParameters[8] = motorMoveDistance.ToString("000.0");
-                outParameters[9] = (motorMoveDistance / 360).ToString("0.000");
+                outParameters[9] = motorMoveRevolutions.ToString("0.000");
             }
             catch (System.NullReferenceException) { }
         }
@@ -342,7 +342,7 @@ namespace valbeRo.Pages.esSizer
                 // Peak speed in rpm for a trapezoidal move. Half of the acceleration and
                 // deceleration time counts as full speed. For example, 1.25 rev / (0.05 + 0.3 +
                 // 0.05) s = 3.125 rev/s, which is 187.5 rpm.
-                peakMoveSpeed = motorMoveDistance2th / (double.Parse(tbRotary9.Text, CultureInfo.InvariantCulture) / 2 + double.Parse(tbRotary11.Text, CultureInfo.InvariantCulture) + double.Parse(tbRotary12.Text, CultureInfo.InvariantCulture) / 2) * 60;
+                peakMoveSpeed = motorMoveRevolutions / (double.Parse(tbRotary9.Text, CultureInfo.InvariantCulture) / 2 + double.Parse(tbRotary11.Text, CultureInfo.InvariantCulture) + double.Parse(tbRotary12.Text, CultureInfo.InvariantCulture) / 2) * 60;
                 outParameters[14] = peakMoveSpeed.ToString("0.0");
             }
             catch (System.NullReferenceException) { }
