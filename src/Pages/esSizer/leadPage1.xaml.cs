@@ -169,7 +169,7 @@ namespace valbeRo.Pages.esSizer
             pageCalculateFunc();
             dutyCycleFunc();
             loadInertiaFunc();
-            ballscrowInertiaFunc();
+            ballscrewInertiaFunc();
             totalLoadInertiaFunc();
             reflectedInertiaFunc();
             loadTorqueFunc();
@@ -282,7 +282,7 @@ namespace valbeRo.Pages.esSizer
             catch(NullReferenceException) { }
         }
 
-        private void ballscrowInertiaFunc()
+        private void ballscrewInertiaFunc()
         {
             try
             {
