@@ -10,7 +10,7 @@ namespace valbeRo.Pages
     /// </summary>
     public partial class esGearPage
     {
-        double _num, _dnum, new_num, new_dnum, rem_num, rem_dnum, minimum, _bmm;
+        double _num, _dnum, new_num, new_dnum, rem_num, rem_dnum, minimum, _gcd;
 
         public esGearPage()
         {
@@ -89,7 +89,7 @@ namespace valbeRo.Pages
             // NaN instead of throwing.
             tbGearRatio.Text = (_num / _dnum).ToString();
 
-            bmm();
+            reduceByGcd();
 
             // The warning comes after the calculation, so results are still shown for empty input.
             if (string.IsNullOrEmpty(tbNum.Text) || string.IsNullOrEmpty(tbDNum.Text))
@@ -107,7 +107,7 @@ namespace valbeRo.Pages
         /// Reduces _num and _dnum by their greatest common divisor and shows the result; it reads
         /// the fields set by CalBtn_Click, so that method must assign them first.
         /// </summary>
-        private void bmm()
+        private void reduceByGcd()
         {
 
 
@@ -119,7 +119,7 @@ namespace valbeRo.Pages
             {
                 minimum = _dnum;
             }
-            _bmm = 1;
+            _gcd = 1;
             // Trial division from 1 up to the smaller value; the last i that divides both is the
             // greatest common divisor. At i = 0 the remainders are NaN, so that pass never
             // matches. Example: 10000 and 3600 give 400, reduced to 25 / 9.
@@ -130,13 +130,13 @@ namespace valbeRo.Pages
 
                 if (rem_num == 0 && rem_dnum == 0)
                 {
-                    _bmm = i;
+                    _gcd = i;
                 }
             }
-            // If either value is zero, no i from 1 upward runs, so _bmm stays 1 and the pair is
+            // If either value is zero, no i from 1 upward runs, so _gcd stays 1 and the pair is
             // shown as entered.
-            new_num = (_num / _bmm);
-            new_dnum = (_dnum / _bmm);
+            new_num = (_num / _gcd);
+            new_dnum = (_dnum / _gcd);
 
             tbNewNum.Background = Brushes.LightGray;
             tbNewNum.Foreground = Brushes.Green;
