@@ -267,8 +267,8 @@ namespace valbeRo.Pages.esSizer
 
             // The order below is load-bearing. Each step reads fields set by the steps above it:
             // linear travel feeds move distance, move distance feeds peak speed, and peak speed
-            // feeds acceleration torque and then RMS torque. w1 runs last because it grades the
-            // finished results.
+            // feeds acceleration torque and then RMS torque. checkMotorLimits runs last because it
+            // grades the finished results.
             pageCalculateFunc();
             dutyCycleFunc();
             loadInertiaFunc();
@@ -291,7 +291,7 @@ namespace valbeRo.Pages.esSizer
             reqContFunc();
             reqPeakFunc();
             accelerationRatesFunc();
-            w1();
+            checkMotorLimits();
 
             // Only entries 1 and 2 of appInfo are set here, copied from motorValues 7 and 8.
             appInfo[1] = motorValues[7];
@@ -540,7 +540,7 @@ namespace valbeRo.Pages.esSizer
                 }
                 // The motor inertia is subtracted back out so the ratio compares load only to
                 // motor. A motor inertia of "0" makes this Infinity or NaN rather than an
-                // exception. w1 fails any ratio above 10.
+                // exception. checkMotorLimits fails any ratio above 10.
                 inertiaRatio = (reflectedInertia - double.Parse(motorValues[0], CultureInfo.InvariantCulture)) /
                                 double.Parse(motorValues[0], CultureInfo.InvariantCulture);
                 outParameters[10] = inertiaRatio.ToString("0.0");
@@ -797,7 +797,7 @@ namespace valbeRo.Pages.esSizer
             catch (System.NullReferenceException) { }
         }
 
-        private void w1()
+        private void checkMotorLimits()
         {
             try
             {

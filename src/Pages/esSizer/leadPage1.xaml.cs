@@ -194,9 +194,9 @@ namespace valbeRo.Pages.esSizer
             reqContFunc();
             reqPeakFunc();
             accelerationRatesFunc();
-            // w1 compares the computed values against the motor limits and sets tbStatus, which
-            // Button_Click_1 reads right after this method returns.
-            w1();
+            // checkMotorLimits compares the computed values against the motor limits and sets
+            // tbStatus, which Button_Click_1 reads right after this method returns.
+            checkMotorLimits();
 
             appInfo[1] = motorValues[7];
             appInfo[2] = motorValues[8];
@@ -388,8 +388,8 @@ namespace valbeRo.Pages.esSizer
             {
                 if (motorValues[0] == null) { motorValues[0] = "0"; }
                 // The motor inertia is subtracted back out of reflectedInertia to get
-                // load-to-motor inertia. A motor inertia of 0 makes this NaN or Infinity, and w1
-                // fails either.
+                // load-to-motor inertia. A motor inertia of 0 makes this NaN or Infinity, and
+                // checkMotorLimits fails either.
                 inertiaRatio = (reflectedInertia - double.Parse(motorValues[0], System.Globalization.CultureInfo.InvariantCulture))
                     / (double.Parse(motorValues[0], System.Globalization.CultureInfo.InvariantCulture));
                 outParameters[9] = inertiaRatio.ToString("0.0");
@@ -624,7 +624,7 @@ namespace valbeRo.Pages.esSizer
             catch(NullReferenceException) { }
         }
 
-        private void w1()
+        private void checkMotorLimits()
         {
             try
             {

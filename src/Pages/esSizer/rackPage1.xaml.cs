@@ -259,7 +259,7 @@ namespace valbeRo.Pages.esSizer
         /// The order matters: each step reads fields set by earlier steps. Move and cycle time come
         /// before the duty cycle, inertias come before reflectedInertia, linearTravel comes before
         /// motorMoveDistance, and peakMotorSpeed comes before accelerationTorque. It also runs
-        /// before rmsTorque, the power figures and w1.
+        /// before rmsTorque, the power figures and checkMotorLimits.
         /// </summary>
         private void readDataCommand()
         {
@@ -285,7 +285,7 @@ namespace valbeRo.Pages.esSizer
             reqContFunc();
             reqPeakFunc();
             accelerationRatesFunc();
-            w1();
+            checkMotorLimits();
             appInfo[1] = motorValues[7];
             appInfo[2] = motorValues[8];
         }
@@ -790,7 +790,7 @@ namespace valbeRo.Pages.esSizer
         /// ratio against a fixed 10; the user's limit in box 11 is not used. Missing slots default
         /// to "0", which makes every torque check fail, and a NaN result fails its check.
         /// </summary>
-        private void w1()
+        private void checkMotorLimits()
         {
             try
             {

@@ -102,13 +102,13 @@ namespace valbeRo.Pages.esSizer
             // accelerationTorqueFunc runs twice. The first call comes before peakMoveSpeedFunc, so
             // it uses whatever peakMoveSpeed held before this run. This second call comes after
             // the speed is computed, and its result is the one that rmsTorqueFunc, the power and
-            // peak steps, and w1 use.
+            // peak steps, and checkMotorLimits use.
             accelerationTorqueFunc();
             rmsTorqueFunc();
             peakMechOutputPowerFunc();
             requiredContFunc();
             requiredPeakFunc();
-            w1();
+            checkMotorLimits();
             // Motor entries 7 and 8 are passed on in appInfo. Entry 8 is the motor name shown in
             // the header.
             appInfo[1] = motorValues[7];
@@ -459,8 +459,7 @@ namespace valbeRo.Pages.esSizer
             }
             catch (System.NullReferenceException) { }
         }
-        //Window 1-----
-        private void w1()
+        private void checkMotorLimits()
         {
             try
             {
