@@ -124,8 +124,8 @@ namespace valbeRo.Pages.esSizer
         {
             // Going back rebuilds the input page from the stored motor values, selection, radio
             // choice and page memory, so the inputs that were entered come back.
-            beltPage1 nextPage = new beltPage1(motorValues,selectedIndex,radioSelector,pageDataMemory,rdDim,rdWeight);
-            NavigationService.Navigate(nextPage);
+            beltPage1 previousPage = new beltPage1(motorValues,selectedIndex,radioSelector,pageDataMemory,rdDim,rdWeight);
+            NavigationService.Navigate(previousPage);
         }
 
 

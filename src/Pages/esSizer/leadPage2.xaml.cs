@@ -65,8 +65,8 @@ namespace valbeRo.Pages.esSizer
         {
             // Going back hands over the stored inputs and selections so the input page can restore
             // its earlier state.
-            leadPage1 childPage = new leadPage1(motorValues, selectedIndex, radioSelector, pageDataMemory,rdDim, rdWeight);
-            NavigationService.Navigate(childPage);
+            leadPage1 previousPage = new leadPage1(motorValues, selectedIndex, radioSelector, pageDataMemory,rdDim, rdWeight);
+            NavigationService.Navigate(previousPage);
         }
 
         private void Button_Click(object sender, RoutedEventArgs e)
